@@ -1,0 +1,63 @@
+using System;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+using Unme.Network;
+using Unme.Network.Modbus;
+using Unme.Common;
+
+
+
+namespace USB_Communication_18F4550
+{
+    public partial class Form1 : Form
+    {
+        #region DEFINICIONES (enum, ... etc.)  
+        static private short[]          DICC_SALIDA_CONFIG                  = { 1, 2, 3, 4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25, };
+        public enum Access_t { ADMIN = 0, USER, NO_ACCESS };
+        public enum Connection_s { CONNECTED = 0, DISCONNECTED, CONNECTING, RECONNECTING, CONTROLLER_CHANGE };
+        public enum Connection_t { USB = 0, RTU, TCP, NC };
+        private static string[] MODES_485 = { "Mode 1: 9600 8N2", "Mode 2: 9600 8E1", "Mode 3: 19200 8N2", "Mode 4: 19200 8E1" };
+
+        private void SB_label_log_status_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SB_label_log_Click(object sender, EventArgs e)
+        {
+        }
+        #endregion
+
+        #region DISPOSE
+        /// <summary>
+        /// Settings are saved only on an explicit dispose, which happens when the window closes;
+        /// the finalizer path skips the save.
+        /// </summary>
+        protected override void Dispose(bool e)
+        {
+            if (e == true)
+            {
+                // The finally block means base disposal still runs if saving throws, and the
+                // exception still propagates to the caller.
+                try
+                {
+                    this.do_guardar();
+                }
+                finally  //como es void, si ocrre el error no se traga por eso se debe poner finaly y base.dispose
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+
+                // This is the finalizer path, where the form's managed objects may already be
+                // gone, so nothing is saved.
+                base.Dispose(false);
+            }
+        }
+        #endregion
+
+
+    }
+}
