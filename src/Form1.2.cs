@@ -10,9 +10,7 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.IO;
 
-using Modbus.Data;
 using Modbus.Device;
-using Modbus.Message;
 
 namespace USB_Communication_18F4550
 {

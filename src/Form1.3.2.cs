@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using log4net;
 using Modbus.Device;
-using Unme.Common;
 
 
 namespace USB_Communication_18F4550

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Modbus.Device;
-using Unme.Common;
 
 namespace USB_Communication_18F4550
 {
@@ -109,7 +108,7 @@ namespace USB_Communication_18F4550
         {
             // Any mode other than USB is read over Modbus, so a newly added connection mode would
             // silently take the Modbus path.
-            if (connectionMode == Unme.Common.Communication.Mode.USB)
+            if (connectionMode == Connection_t.USB)
                 usb_HistoricoFromController();
             else
                 modbus_HistoricoFromController();
@@ -917,7 +916,7 @@ namespace USB_Communication_18F4550
         {
             // Over USB, admin gets everything except ACT. Over Modbus, admin gets ACT but loses
             // AjCOM and CONF.
-            if (connectionMode == Unme.Common.Communication.Mode.USB)
+            if (connectionMode == Connection_t.USB)
             {
                 ACC_permACT.Enabled = false;
                 ACC_permAjCOM.Enabled = true;
@@ -948,7 +947,7 @@ namespace USB_Communication_18F4550
         private void show_perm_user()
         {
             // Over USB, user gets HIST, MON and RH only. Over Modbus, user also gets ACT.
-            if (connectionMode == Unme.Common.Communication.Mode.USB)
+            if (connectionMode == Connection_t.USB)
             {
                 ACC_permACT.Enabled = false;
                 ACC_permAjCOM.Enabled = false;
@@ -976,7 +975,7 @@ namespace USB_Communication_18F4550
         private void show_perm_guest()
         {
             // Guest gets only HIST and MON; both branches are identical.
-            if (connectionMode == Unme.Common.Communication.Mode.USB)
+            if (connectionMode == Connection_t.USB)
             {
                 ACC_permACT.Enabled = false;
                 ACC_permAjCOM.Enabled = false;

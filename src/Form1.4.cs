@@ -59,19 +59,19 @@ namespace USB_Communication_18F4550
                             SB_label_log_status.Visible = true;
                             logStatus_dropDown.Visible = true;
 
-                            // For USB, GUEST gets the widest rights: transfer buttons,
+                            // For USB, ADMIN gets the widest rights: transfer buttons,
                             // configuration and communication settings. USER loses configuration
                             // and transfers but keeps the PIN change. Any other access level keeps
                             // only monitor, password section and history.
                             switch (accessMode)
                             {      //--- Dependiendo de accesMode permite unas opciones u otras de la conf de USB
-                                case Access_t.GUEST:
+                                case Access_t.ADMIN:
                                     {
                                         //------ ACCESO CONTROLADO POR PASSWORD -----
                                         //------ Inicialmente no requiere login, pero lo hace al realizar una acción que precise permisos -----
                                         ACC_btnLogOut.Enabled = true;
                                         // Changing the password is allowed only over USB, and only
-                                        // for GUEST and USER. The RTU/TCP branches always disable
+                                        // for ADMIN and USER. The RTU/TCP branches always disable
                                         // it.
                                         ACC_label_modPWD.Enabled = true;
                                         dropDownItem_modPassword.Enabled = true;
@@ -195,7 +195,7 @@ namespace USB_Communication_18F4550
                             // differ between levels.
                             switch (accessMode)
                             {      //--- Dependiendo de accesMode permite unas opciones u otras de la conf de USB
-                                case Access_t.GUEST:
+                                case Access_t.ADMIN:
                                     {
                                         //------ ACCESO CONTROLADO POR PASSWORD -----
                                         //------ Inicialmente no requiere login, pero lo hace al realizar una acción que precise permisos -----
@@ -208,7 +208,7 @@ namespace USB_Communication_18F4550
                                         CFW_buttonENTER.Enabled = false;
 
                                         toolStripButton_MON.Enabled = true;
-                                        // Only GUEST and USER see the activity panel over RTU/TCP.
+                                        // Only ADMIN and USER see the activity panel over RTU/TCP.
                                         // The default level does not.
                                         MON_labelACT.Visible = true;
                                         MON_panel_ACT.Visible = true;

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using Unme.Network;
-using Unme.Network.Modbus;
-using Unme.Common;
 
 
 
@@ -58,6 +55,48 @@ namespace USB_Communication_18F4550
         }
         #endregion
 
+        #region SETTINGS
+        // Kept between runs under HKEY_CURRENT_USER: language, link, IP, RTU port, mode and ID.
+        const string SETTINGS_KEY = @"Software\USB_Communication_18F4550";
+        int idiomaGuardado;
+        Connection_t conexionGuardada = Connection_t.NC;
 
+        private void do_guardar()
+        {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(SETTINGS_KEY))
+            {
+                key.SetValue("Idioma", ComboBoxIdioma.SelectedIndex);
+                key.SetValue("Conexion", (int)connectionMode);
+                key.SetValue("IP", tcp_ipaddr.Text);
+                key.SetValue("PuertoRTU", rtu_port_combo.Text);
+                key.SetValue("ModoRTU", rtu_mode.SelectedIndex);
+                key.SetValue("IdRTU", (int)rtu_id_numeric.Value);
+            }
+        }
+
+        private void cargar_ajustes()
+        {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(SETTINGS_KEY))
+            {
+                if (key == null) return;
+                idiomaGuardado = (int)key.GetValue("Idioma", 0);
+                conexionGuardada = (Connection_t)(int)key.GetValue("Conexion", (int)Connection_t.NC);
+                tcp_ipaddr.Text = (string)key.GetValue("IP", tcp_ipaddr.Text);
+                rtu_port_combo.Text = (string)key.GetValue("PuertoRTU", "");
+                rtu_mode.SelectedIndex = Math.Max(0, (int)key.GetValue("ModoRTU", 0));
+                rtu_id_numeric.Value = (int)key.GetValue("IdRTU", 1);
+            }
+        }
+
+        // The first language apply runs once the window is shown (it ends with a PerformClick),
+        // then the saved link is chosen again.
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            ComboBoxIdioma.SelectedIndex = Math.Max(0, idiomaGuardado);
+            if (conexionGuardada == Connection_t.USB) MCON_radioButtonUSB.PerformClick();
+            else if (conexionGuardada == Connection_t.RTU) MCON_radioButtonRTU.PerformClick();
+            else if (conexionGuardada == Connection_t.TCP) MCON_radioButtonTCP.PerformClick();
+        }
+        #endregion
     }
 }

@@ -7,6 +7,10 @@ namespace USB_Communication_18F4550
     public partial class Form1 : System.Windows.Forms.Form
     {
         #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+        }
+
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.

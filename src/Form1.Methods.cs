@@ -10,7 +10,6 @@ using System.Media;
 
 using System.Text;
 
-using Unme.Common;
 
 using Microsoft.Win32;
 
@@ -372,7 +371,7 @@ namespace  USB_Communication_18F4550
 			if (connectionState == Connection_s.RECONNECTING || connectionState == Connection_s.CONTROLLER_CHANGE){
 				MessageBox.Show(resources.GetString("msgWrnReconnecting", System.Threading.Thread.CurrentThread.CurrentUICulture), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}else
-				reading_confCOM_pending = true ;
+				Module1.ja = 1;
 		}
 		
 		private void buttonW_AjCOM_Click(object sender, EventArgs e)
@@ -382,7 +381,7 @@ namespace  USB_Communication_18F4550
 			if (connectionState == Connection_s.RECONNECTING || connectionState == Connection_s.CONTROLLER_CHANGE){
 				MessageBox.Show(resources.GetString("msgWrnReconnecting", System.Threading.Thread.CurrentThread.CurrentUICulture), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}else
-				writing_confCOM_pending = true ;
+				Module1.jh = 1;
 		}
 		
 		#endregion ----------------  Configuracion general  ----------------
@@ -446,7 +445,7 @@ namespace  USB_Communication_18F4550
 			{
 				// Unlocking the PIN first queues a COM settings write, then timer7 drives the
 				// unlock panel.
-				writing_confCOM_pending = true ;
+				Module1.jh = 1;
 				
 				panelUlckPIN.Visible = true;
 				groupBoxPIN_GSM.Visible = false;

@@ -7,28 +7,37 @@ using System.Drawing.Drawing2D;
 using Microsoft.Win32;
 using Modbus.Device;
 using log4net;
-using Unme.Common;
 using Timer = System.Windows.Forms.Timer;
 
 namespace USB_Communication_18F4550
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+
+            // History rows 1..47: date, time and description labels.
+            EV_FE = new Label[48];
+            EV_HO = new Label[48];
+            EV_DE = new Label[48];
+            for (int i = 1; i < 48; i++)
+            {
+                EV_FE[i] = new Label();
+                EV_HO[i] = new Label();
+                EV_DE[i] = new Label();
+            }
+            InitializeComponent3();
+
+            cargar_ajustes();
+            this.Load += new System.EventHandler(Form1_Load);
+        }
+
         /// <summary>
         /// Holds the designer-created components. It stays null until something is added to it, so
         /// any disposal code has to check for null first.
         /// </summary>
         private IContainer components = null;
-        /// <summary>
-        /// Static, so one array is shared by every Form1 instance. It stays null until it is
-        /// assigned, and must be set before anything indexes it.
-        /// </summary>
-        private static short[] DICC_SALIDA_CONFIG;
-        /// <summary>
-        /// Static and null until assigned, like the array above. Any code that reads it must run
-        /// after it is filled.
-        /// </summary>
-        private static string[] MODES_485;
 
         /// <summary>
         /// These are initial in-memory strings for the administrator and user password entries. Any
@@ -83,21 +92,21 @@ namespace USB_Communication_18F4550
         private Label EV_ID44;
         private Label EV_ID45;
         /// <summary>
-        /// The three label arrays are static, so every Form1 instance shares them. They stay null
-        /// until they are assigned, and code that loops over them must run after that.
+        /// The three label arrays belong to each Form1 instance. They stay null until the
+        /// constructor assigns them, and code that loops over them must run after that.
         /// </summary>
-        private static Label[] EV_FE;
-        private static Label[] EV_HO;
-        private static Label[] EV_DE;
+        private Label[] EV_FE;
+        private Label[] EV_HO;
+        private Label[] EV_DE;
         private System.Windows.Forms.TableLayoutPanel HI_tableLayoutPanel1;
         /// <summary>
         /// Static and fixed at 12 ints. Every entry starts at zero until code writes to it.
         /// </summary>
         private static int[] bytes_IP = new int[12];
         /// <summary>
-        /// Static two-element array. Both entries start at zero.
+        /// Static three-element array (day, month, year). Every entry starts at zero.
         /// </summary>
-        private static int[] fecha_sel = new int[2];
+        private static int[] fecha_sel = new int[3];
 
         /// <summary>
         /// Static byte buffers with fixed lengths of 5 and 50. Anything copied in must fit within
@@ -156,27 +165,11 @@ namespace USB_Communication_18F4550
         /// access.
         /// </summary>
         ushort[] modbus_holding_registers = new ushort[537];
-        /// <summary>
-        /// The first member, NONE, is the enum's zero value. That makes it the state connectionMode
-        /// has before any assignment.
-        /// </summary>
-        enum Connection_t { NONE, USB, COM, TCP_IP };
         Connection_t connectionMode ;
         string[] ports;
 
-        /// <summary>
-        /// DISCONNECTED is the zero value, so connectionState starts there. The members go in order
-        /// from DISCONNECTED through CONNECTING to CONNECTED.
-        /// </summary>
-        enum Connection_s { DISCONNECTED, CONNECTING, CONNECTED }; 
         Connection_s connectionState;
 
-        /// <summary>
-        /// The underlying values are GUEST = 0, USER = 1 and ADMIN = 2. Any ordered comparison
-        /// between access levels depends on this order, so reordering the members changes those
-        /// results. GUEST is the default before any login.
-        /// </summary>
-        enum Access_t { GUEST, USER, ADMIN };
         Access_t accessMode;
 
         private TabControl CF_tabControl;

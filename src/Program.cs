@@ -15,7 +15,7 @@ namespace USB_Communication_18F4550
             // Run.
             Application.SetCompatibleTextRenderingDefault(false);
             Application.EnableVisualStyles();
-            Application.Run(new Boot());
+            Application.Run(new Form1());
         }
     }
 }

@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+namespace USB_Communication_18F4550
+{
+    public partial class Form1 : Form
+    {
+        private void check_clave_Admin()
+        {
+            throw new NotImplementedException();
+        }
+
+        private void check_clave_User()
+        {
+            throw new NotImplementedException();
+        }
+
+        private void REcheck_clave_Admin()
+        {
+            throw new NotImplementedException();
+        }
+
+        private void REcheck_clave_User()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
