@@ -24,5 +24,15 @@ namespace USB_Communication_18F4550
         {
             throw new NotImplementedException();
         }
+
+        private void ACC_btnModADMpwd_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void ACC_btnModUSRpwd_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException();
+        }
     }
 }

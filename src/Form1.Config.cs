@@ -39,5 +39,25 @@ namespace USB_Communication_18F4550
         {
             throw new NotImplementedException();
         }
+
+        private void openFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void saveFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void openFileDialogCAN_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void CFW_buttonOUT_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException();
+        }
     }
 }

@@ -9,6 +9,7 @@ namespace USB_Communication_18F4550
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
+            InitializeComponent2();
         }
 
         /// <summary>

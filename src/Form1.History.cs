@@ -24,5 +24,10 @@ namespace USB_Communication_18F4550
         {
             throw new NotImplementedException();
         }
+
+        private void saveFileDialogHIST_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            throw new NotImplementedException();
+        }
     }
 }

@@ -19,5 +19,20 @@ namespace USB_Communication_18F4550
         {
             throw new NotImplementedException();
         }
+
+        private void ACT_checkBoxEnable_CheckedChanged(object sender, EventArgs e)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void ACT_button_start_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void ACT_button_stop_Click(object sender, EventArgs e)
+        {
+            throw new NotImplementedException();
+        }
     }
 }
