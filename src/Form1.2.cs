@@ -301,13 +301,16 @@ namespace USB_Communication_18F4550
 
         private void enumerateSerialPorts()
         {
-            // The list is rebuilt from scratch, so ports that have been removed disappear.
+            // The list is rebuilt from scratch, so ports that have been removed disappear; the
+            // chosen port stays chosen while it is still there.
+            object elegido = rtu_port_combo.SelectedItem;
             rtu_port_combo.Items.Clear();
             ports = SerialPort.GetPortNames();
             for (int i = 0; i < ports.Length; i++)
             {
                 rtu_port_combo.Items.Add(ports[i]);
             }
+            rtu_port_combo.SelectedItem = elegido;
         }
 
 

@@ -82,7 +82,8 @@ namespace USB_Communication_18F4550
                 idiomaGuardado = (int)key.GetValue("Idioma", 0);
                 conexionGuardada = (Connection_t)(int)key.GetValue("Conexion", (int)Connection_t.NC);
                 tcp_ipaddr.Text = (string)key.GetValue("IP", tcp_ipaddr.Text);
-                rtu_port_combo.Text = (string)key.GetValue("PuertoRTU", "");
+                enumerateSerialPorts();
+                rtu_port_combo.SelectedItem = key.GetValue("PuertoRTU", "");
                 rtu_mode.SelectedIndex = Math.Max(0, (int)key.GetValue("ModoRTU", 0));
                 rtu_id_numeric.Value = (int)key.GetValue("IdRTU", 1);
             }
