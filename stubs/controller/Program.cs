@@ -88,6 +88,8 @@ static class Program
 
     static void Serve(TcpListener listener, Action<NetworkStream> client)
     {
+        // A restarted stand-in binds again at once, past the old connections' TIME_WAIT.
+        listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
         listener.Start();
         Start(() =>
         {
