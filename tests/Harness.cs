@@ -19,23 +19,32 @@ namespace Tests
     static class Ui
     {
         const BindingFlags ALL = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-        static Control marshal;
+        static Thread thread;
+        static readonly Queue<Action> work = new Queue<Action>();
         static readonly HashSet<Form> answered = new HashSet<Form>();
         public static readonly List<string> Messages = new List<string>();
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public static readonly List<Exception> Errors = new List<Exception>();
 
+        // The UI thread runs queued work from its own timer, not through Control.Invoke, so the
+        // culture the program sets on it stays (Invoke would run each call in the caller's culture).
         static void Start()
         {
             var ready = new ManualResetEvent(false);
-            var thread = new Thread(() =>
+            thread = new Thread(() =>
             {
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
                 Application.ThreadException += (s, e) => Errors.Add(e.Exception);
-                marshal = new Control();
-                marshal.CreateControl();
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => AnswerBoxes();
+                // Two timers: Mono does not fire a timer again while its tick runs, and a work item
+                // may be showing a message box that the other one answers.
+                new System.Windows.Forms.Timer { Interval = 50, Enabled = true }.Tick += (s, e) => AnswerBoxes();
+                var timer = new System.Windows.Forms.Timer { Interval = 10 };
+                timer.Tick += (s, e) =>
+                {
+                    Action next;
+                    lock (work) next = work.Count > 0 ? work.Dequeue() : null;
+                    if (next != null) next();
+                };
                 timer.Start();
                 ready.Set();
                 Application.Run();
@@ -63,13 +72,16 @@ namespace Tests
         {
             Exception error = null;
             T result = default(T);
-            if (marshal == null) Start();
-            marshal.Invoke((MethodInvoker)delegate
+            if (thread == null) Start();
+            var done = new ManualResetEvent(false);
+            lock (work) work.Enqueue(() =>
             {
                 try { result = f(); }
                 catch (TargetInvocationException e) { error = e.InnerException; }
                 catch (Exception e) { error = e; }
+                done.Set();
             });
+            done.WaitOne();
             if (error != null) throw new InvalidOperationException(error.GetType().Name + ": " + error.Message + "\n" + error.StackTrace, error);
             return result;
         }
