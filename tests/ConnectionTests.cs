@@ -134,8 +134,11 @@ namespace Tests
             using (new Controller("121=1"))
             using (var app = new App())
             {
-                app.Connect(Form1.Connection_t.TCP);
+                app.Connect(Form1.Connection_t.USB);
                 Assert.Equal(2, App.Flag<int>("hv"));
+                app.Do(c => c("ACC_pwdAdmin_box").Text = "1000");
+                app.Click("ACC_btnAdmin");
+                app.Click("toolStripButton_CONF");
                 app.Do(c =>
                 {
                     Assert.False(c("C91_ArranquePotencia").Enabled || c("C92_VigilianciaRed").Enabled || c("C94_ArranMaestroEsclavo").Enabled);

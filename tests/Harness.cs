@@ -73,6 +73,7 @@ namespace Tests
             Exception error = null;
             T result = default(T);
             if (thread == null) Start();
+            if (Thread.CurrentThread == thread) return f();
             var done = new ManualResetEvent(false);
             lock (work) work.Enqueue(() =>
             {
@@ -122,6 +123,8 @@ namespace Tests
         public App(bool keepSettings = false)
         {
             if (!keepSettings) Registry.CurrentUser.DeleteSubKeyTree(@"Software\USB_Communication_18F4550", false);
+            foreach (var flag in M1.GetFields().Where(f => f.FieldType == typeof(int) || f.FieldType == typeof(bool)))
+                flag.SetValue(null, flag.FieldType == typeof(int) ? (object)0 : false);
             Ui.Errors.Clear();
             Ui.Messages.Clear();
             Ui.Answers.Clear();
@@ -204,7 +207,15 @@ namespace Tests
 
         public void Dispose()
         {
-            Ui.Run(() => { Form.Close(); Form.Dispose(); });
+            // The program ends when its window closes; here the next test goes on in the same
+            // process, so the closed form's timers and link are stopped too.
+            Ui.Run(() =>
+            {
+                ((System.ComponentModel.IContainer)Ui.Member(Form, typeof(Form1), "components")).Dispose();
+                Ui.Method(typeof(Form1), "disconnect_Comunication").Invoke(Form, null);
+                Form.Close();
+                Form.Dispose();
+            });
             Assert.True(Ui.Errors.Count == 0, string.Join("\n", Ui.Errors.Select(e => e.ToString())));
         }
     }
