@@ -238,9 +238,9 @@ namespace USB_Communication_18F4550
             this.MON_panel_ACT = new Panel { Bounds = new Rectangle(670, 480, 310, 70), BorderStyle = BorderStyle.FixedSingle, Visible = false };
             this.ACT_checkBoxEnable = new CheckBox { Bounds = new Rectangle(5, 5, 290, 20) };
             this.ACT_toolStrip = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, Location = new Point(5, 32) };
-            this.ACT_button_start = new ToolStripButton { Text = "Arrancar" };
+            this.ACT_button_start = new ToolStripButton { Text = "Arrancar", Enabled = false };
             this.toolStripSeparator37 = new ToolStripSeparator();
-            this.ACT_button_stop = new ToolStripButton { Text = "Parar" };
+            this.ACT_button_stop = new ToolStripButton { Text = "Parar", Enabled = false };
             this.MON_groupRed_trif = new GroupBox { Bounds = new Rectangle(10, 150, 315, 300) };
             this.MON_label15 = new Label { Bounds = new Rectangle(10, 20, 200, 16) };
             this.M45_SecFasRed = new Label { Bounds = new Rectangle(220, 17, 85, 20), BorderStyle = BorderStyle.Fixed3D };

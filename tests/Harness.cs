@@ -162,12 +162,14 @@ namespace Tests
             Ui.Run(() => action(n => Ui.Member(Form, typeof(Form1), n)));
         }
 
-        // A click as the user makes it: PerformClick where the control has one, else its Click event.
+        // A click as the user makes it: nothing on a hidden or disabled control, else PerformClick
+        // where the control has one, else its Click event.
         public void Click(string control)
         {
             Ui.Run(() =>
             {
-                object c = Ui.Member(Form, typeof(Form1), control);
+                dynamic c = Ui.Member(Form, typeof(Form1), control);
+                if (!c.Visible || !c.Enabled) return;
                 if (c is ToolStripItem) ((ToolStripItem)c).PerformClick();
                 else if (c is ButtonBase && c.GetType().GetMethod("PerformClick") != null) ((dynamic)c).PerformClick();
                 else Ui.Method(typeof(Control), "OnClick").Invoke(c, new object[] { EventArgs.Empty });

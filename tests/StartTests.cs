@@ -47,6 +47,7 @@ namespace Tests
                     Assert.False(c("C53_Transformacion").Enabled);
                     c("C91_ArranquePotencia").Checked = true;
                     Assert.True(c("C92_VigilianciaRed").Checked);
+                    c("CF_tabControl").SelectedTab = c("tabPageCNDARR");
                 });
                 Ui.Answers.Enqueue(DialogResult.Yes);
                 app.Click("C94_ArranMaestroEsclavo");
@@ -62,7 +63,9 @@ namespace Tests
                     Assert.False(c("C105_SalConf5").Enabled);
                     c("C112_EnabCAN").Checked = true;
                     c("C113_habHorasCAN").Checked = true;
+                    c("CF_tabControl").SelectedTab = c("tabPagePM");
                 });
+                app.Click("CF_buttonCAN");
                 app.Click("C112_EnabCAN");
                 app.Click("CF_buttonSensores");
                 app.Do(c =>
@@ -76,24 +79,19 @@ namespace Tests
         }
 
         [Fact]
-        public void Sections_OpenFromTheToolbarAndRightsPanelShowsOnHover()
+        public void Sections_TheEnabledOnesOpenFromTheToolbar()
         {
             using (var app = new App())
             {
                 app.Click("toolStripButton_Help");
                 Assert.True(app.Get<GroupBox>("TotalGroup_HELP").Visible);
                 Assert.Equal(new Point(885, 35), app.Get<PictureBox>("CursorBarra").Location);
-                app.Click("toolStripButton_PWD");
+                app.Click("toolStripButton_CONF");
                 Assert.False(app.Get<GroupBox>("TotalGroup_HELP").Visible);
-                Assert.True(app.Get<GroupBox>("TotalGroup_ACC").Visible);
-                app.Call("ACC_label4_MouseHover", null, System.EventArgs.Empty);
-                app.Do(c =>
-                {
-                    Assert.True(c("ACC_groupPERM").Visible);
-                    Assert.Equal(new Point(460, 235), c("ACC_groupPERM").Location);
-                });
-                app.Call("ACC_label4_MouseLeave", null, System.EventArgs.Empty);
-                Assert.False(app.Get<GroupBox>("ACC_groupPERM").Visible);
+                Assert.True(app.Get<GroupBox>("TotalGroup_CONF").Visible);
+                app.Do(c => Assert.False(c("toolStripButton_MON").Enabled || c("toolStripButton_PWD").Enabled || c("toolStripButton_HIST").Enabled));
+                app.Click("toolStripButton_MCON");
+                Assert.True(app.Get<GroupBox>("TotalGroup_MCON").Visible);
             }
         }
 
