@@ -5,34 +5,75 @@ namespace USB_Communication_18F4550
 {
     public partial class Form1 : Form
     {
+        // Passwords: ID_PWD_ADMIN (125) / ID_PWD_USER (126) of the identification block, 4 digits ("D4").
+        private void acc_Message(string key, MessageBoxIcon icon)
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            MessageBox.Show(resources.GetString(key, System.Threading.Thread.CurrentThread.CurrentUICulture), "", MessageBoxButtons.OK, icon);
+        }
+
+        private bool acc_Fits(string passwd, int reg)
+        {
+            return passwd == modbus_holding_registers[reg].ToString("D4");
+        }
+
         private void check_clave_Admin()
         {
-            throw new NotImplementedException();
+            if (!acc_Fits(ACC_pwdAdmin_box.Text, ID_PWD_ADMIN))
+            {
+                acc_Message("msgPWDerror", MessageBoxIcon.Error);
+                return;
+            }
+            entPasswdAdmin = ACC_pwdAdmin_box.Text;
+            setAccess(Access_t.ADMIN);
+            toolStrip_and_sections_update();
         }
 
         private void check_clave_User()
         {
-            throw new NotImplementedException();
+            if (!acc_Fits(ACC_pwdUser_box.Text, ID_PWD_USER))
+            {
+                acc_Message("msgPWDerror", MessageBoxIcon.Error);
+                return;
+            }
+            entPasswdUser = ACC_pwdUser_box.Text;
+            setAccess(Access_t.USER);
+            toolStrip_and_sections_update();
         }
 
+        // After a controller change the registers hold the new controller's passwords.
         private void REcheck_clave_Admin()
         {
-            throw new NotImplementedException();
+            if (!acc_Fits(entPasswdAdmin, ID_PWD_ADMIN)) access_LogOut();
         }
 
         private void REcheck_clave_User()
         {
-            throw new NotImplementedException();
+            if (!acc_Fits(entPasswdUser, ID_PWD_USER)) access_LogOut();
+        }
+
+        // The new password typed twice, written over USB; returns it, or null when nothing was written.
+        private string acc_NewPassword(MaskedTextBox box, MaskedTextBox box2, int reg)
+        {
+            if (!box.MaskCompleted || box.Text != box2.Text)
+            {
+                acc_Message("msgPWDnoMatch", MessageBoxIcon.Error);
+                return null;
+            }
+            modbus_holding_registers[reg] = ushort.Parse(box.Text);
+            if (usb_RegistersToController(reg, 1) != 0) return null;
+            acc_Message("msgPWDchangeOK", MessageBoxIcon.Information);
+            return box.Text;
         }
 
         private void ACC_btnModADMpwd_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            entPasswdAdmin = acc_NewPassword(ACC_NewADMpwd, ACC_NewADMpwd2, ID_PWD_ADMIN) ?? entPasswdAdmin;
         }
 
         private void ACC_btnModUSRpwd_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            entPasswdUser = acc_NewPassword(ACC_NewUSRpwd, ACC_NewUSRpwd2, ID_PWD_USER) ?? entPasswdUser;
         }
     }
 }
