@@ -27,7 +27,9 @@ namespace USB_Communication_18F4550
                 EV_HO[i] = new Label();
                 EV_DE[i] = new Label();
             }
+            HI_tableLayoutPanel1.SuspendLayout();
             InitializeComponent3();
+            HI_tableLayoutPanel1.ResumeLayout();
 
             cargar_ajustes();
             this.Load += new System.EventHandler(Form1_Load);

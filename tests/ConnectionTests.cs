@@ -80,6 +80,7 @@ namespace Tests
                 Assert.Equal(Form1.Connection_s.DISCONNECTED, app.State);
                 app.Do(c => Assert.False(c("SB_controller_ID").Visible || c("SB_label_NSerie").Visible || c("FechaHora").Visible));
                 app.Connect(Form1.Connection_t.TCP);
+                app.Do(c => c("comStatus_dropDown").ShowDropDown());
                 app.Click("dropDownItem_desconectar");
                 Assert.Equal(Form1.Connection_s.DISCONNECTED, app.State);
                 Assert.Equal(app.Res("conST_DISCONNECTED"), app.Get<ToolStripStatusLabel>("label_conStatus").Text);
@@ -141,6 +142,7 @@ namespace Tests
                 app.Click("toolStripButton_CONF");
                 app.Do(c =>
                 {
+                    c("CF_tabControl").SelectedTab = c("tabPageCNDARR");
                     Assert.False(c("C91_ArranquePotencia").Enabled || c("C92_VigilianciaRed").Enabled || c("C94_ArranMaestroEsclavo").Enabled);
                     Assert.True(c("CF_pic_blockPotencia").Visible && c("CF_pic_blockRed").Visible && c("CF_pic_blockMasterSlave").Visible);
                 });

@@ -53,6 +53,8 @@ namespace Tests
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            // The UI thread's message loop ends before the test domain goes (Mono crashes otherwise).
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { Run(() => Application.ExitThread()); thread.Join(5000); };
         }
 
         // A message box gets the next queued answer, else OK / No / Cancel.
