@@ -63,10 +63,10 @@ namespace USB_Communication_18F4550
             this.label12 = new Label { Bounds = new Rectangle(100, 28, 600, 20), Font = new Font("Microsoft Sans Serif", 11F, FontStyle.Bold) };
             this.label14 = new Label { Bounds = new Rectangle(100, 52, 600, 16) };
             this.label13 = new Label { Bounds = new Rectangle(100, 72, 300, 16), Text = "HMI v1.0" };
-            this.MCON_radioButtonNOCON = new RadioButton { Bounds = new Rectangle(40, 130, 380, 24), AutoCheck = false };
-            this.MCON_radioButtonUSB = new RadioButton { Bounds = new Rectangle(40, 190, 380, 24), Text = "USB", AutoCheck = false };
-            this.MCON_radioButtonRTU = new RadioButton { Bounds = new Rectangle(40, 250, 380, 24), Text = "RS-485 (Modbus RTU)", AutoCheck = false };
-            this.MCON_radioButtonTCP = new RadioButton { Bounds = new Rectangle(40, 310, 380, 24), Text = "Ethernet (Modbus TCP)", AutoCheck = false };
+            this.MCON_radioButtonNOCON = new RadioButtonManual { Bounds = new Rectangle(40, 130, 380, 24), AutoCheck = false };
+            this.MCON_radioButtonUSB = new RadioButtonManual { Bounds = new Rectangle(40, 190, 380, 24), Text = "USB", AutoCheck = false };
+            this.MCON_radioButtonRTU = new RadioButtonManual { Bounds = new Rectangle(40, 250, 380, 24), Text = "RS-485 (Modbus RTU)", AutoCheck = false };
+            this.MCON_radioButtonTCP = new RadioButtonManual { Bounds = new Rectangle(40, 310, 380, 24), Text = "Ethernet (Modbus TCP)", AutoCheck = false };
             this.MCON_groupNOCON = new GroupBox { Bounds = new Rectangle(460, 110, 500, 270) };
             this.MCON_labelNOCON = new Label { Bounds = new Rectangle(15, 25, 470, 60) };
             this.MCON_groupUSB = new GroupBox { Bounds = new Rectangle(460, 110, 500, 270), Text = "USB", Visible = false };
@@ -131,10 +131,11 @@ namespace USB_Communication_18F4550
             this.ACC_label6 = new Label { Bounds = new Rectangle(60, 148, 180, 18) };
             this.ACC_btnGuest = new Button { Bounds = new Rectangle(330, 143, 110, 26), Text = "Entrar" };
             this.ACC_label5 = new Label { Bounds = new Rectangle(60, 193, 180, 18) };
-            this.ACC_pwdUser_box = new MaskedTextBox { Bounds = new Rectangle(250, 191, 60, 20), Mask = "0000", PasswordChar = '*' };
+            // No mask on the two login boxes: Mono's MaskedTextBox raises no KeyPress (Enter) with one.
+            this.ACC_pwdUser_box = new MaskedTextBox { Bounds = new Rectangle(250, 191, 60, 20), PasswordChar = '*', MaxLength = 4 };
             this.ACC_btnUser = new Button { Bounds = new Rectangle(330, 188, 110, 26), Text = "Entrar" };
             this.ACC_label4 = new Label { Bounds = new Rectangle(60, 238, 180, 18) };
-            this.ACC_pwdAdmin_box = new MaskedTextBox { Bounds = new Rectangle(250, 236, 60, 20), Mask = "0000", PasswordChar = '*' };
+            this.ACC_pwdAdmin_box = new MaskedTextBox { Bounds = new Rectangle(250, 236, 60, 20), PasswordChar = '*', MaxLength = 4 };
             this.ACC_btnAdmin = new Button { Bounds = new Rectangle(330, 233, 110, 26), Text = "Entrar" };
             this.ACC_btnLogOut = new Button { Bounds = new Rectangle(60, 300, 180, 28) };
             this.ACC_label_modPWD = new Label { Bounds = new Rectangle(60, 345, 300, 16), ForeColor = Color.Blue, Cursor = Cursors.Hand };

@@ -3,6 +3,20 @@ using System.Windows.Forms;
 
 namespace USB_Communication_18F4550
 {
+    // A radio button whose click only raises Click when AutoCheck is off, as .NET does (Mono's
+    // toggles Checked first), so the handlers see Checked as it was before the click.
+    class RadioButtonManual : RadioButton
+    {
+        static readonly System.Reflection.FieldInfo click = typeof(Control).GetField("ClickEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+            ?? typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+
+        protected override void OnClick(System.EventArgs e)
+        {
+            if (AutoCheck) base.OnClick(e);
+            else ((System.EventHandler)Events[click.GetValue(null)])?.Invoke(this, e);
+        }
+    }
+
     public partial class Form1
     {
         // Configuration section (TotalGroup_CONF and everything in it).
@@ -145,8 +159,8 @@ namespace USB_Communication_18F4550
             this.C96_DemArrMaestroEsclavo = new NumericUpDown { Location = new Point(642, 18), Size = new Size(70, 20), Maximum = 65535, Enabled = false };
             this.C95_label = new Label { AutoSize = true, Location = new Point(32, 66), Enabled = false };
             this.C95_groupBox = new GroupBox { Location = new Point(250, 46), Size = new Size(484, 54), Enabled = false };
-            this.C95_Contacto = new RadioButton { Location = new Point(10, 22), Size = new Size(150, 20), AutoCheck = false, Checked = true };
-            this.C95_ProgSemanal = new RadioButton { Location = new Point(240, 22), Size = new Size(150, 20), AutoCheck = false };
+            this.C95_Contacto = new RadioButtonManual { Location = new Point(10, 22), Size = new Size(150, 20), AutoCheck = false, Checked = true };
+            this.C95_ProgSemanal = new RadioButtonManual { Location = new Point(240, 22), Size = new Size(150, 20), AutoCheck = false };
             this.CF_groupBox34 = new GroupBox { Location = new Point(6, 336), Size = new Size(744, 50) };
             this.C97_label = new Label { AutoSize = true, Location = new Point(32, 20) };
             this.C97_tMinContacto = new NumericUpDown { Location = new Point(642, 18), Size = new Size(70, 20), Maximum = 65535 };

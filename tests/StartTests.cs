@@ -59,6 +59,8 @@ namespace Tests
                     Assert.Equal(11, c("C103_SalConf3").SelectedIndex);
                     Assert.Equal(15, c("C104_SalConf4").SelectedIndex);
                     Assert.False(c("C103_SalConf3").Enabled || c("C104_SalConf4").Enabled);
+                    Assert.Empty(Ui.Answers);
+                    Assert.False(c("C95_Contacto").Checked);
                     Assert.Equal(16, c("C105_SalConf5").SelectedIndex);
                     Assert.False(c("C105_SalConf5").Enabled);
                     c("C112_EnabCAN").Checked = true;
