@@ -383,8 +383,8 @@ namespace USB_Communication_18F4550
             this.CF_label21 = new Label { AutoSize = true, Location = new Point(15, 93) };
             this.CF_label22 = new Label { AutoSize = true, Location = new Point(15, 123) };
             this.CF_label23 = new Label { AutoSize = true, Location = new Point(235, 28), Text = "(1-247)" };
-            this.CF_label24 = new Label();
-            this.CF_label25 = new Label();
+            this.CF_label24 = new Label { AutoSize = true, Location = new Point(15, 25) };
+            this.CF_label25 = new Label { AutoSize = true, Location = new Point(520, 24) };
             this.TotalGroup_CONF.Controls.AddRange(new Control[] { this.CF_toolStrip, this.CF_tabControl, this.CFW_buttonENTER, this.StateLabel, this.listBoxOUT, this.numericUpDown105, this.CF_panelSENS, this.CF_panelCAN, this.CFW_panel });
             this.CF_tabControl.Controls.AddRange(new Control[] { this.tabPagePM, this.tabPageRG, this.tabPageCNDARR, this.tabPageAL1, this.tabPageAL2, this.tabPageAL3, this.tabPageOUTP });
             this.tabPagePM.Controls.AddRange(new Control[] { this.CF_groupBox1, this.CF_groupBox2, this.CF_groupBox20, this.CF_buttonSensores, this.CF_buttonCAN, this.CF_groupBox14, this.CF_groupBox17 });
@@ -445,7 +445,8 @@ namespace USB_Communication_18F4550
             this.CFW_panel.Controls.AddRange(new Control[] { this.CFW_groupBox });
             this.CFW_groupBox.Controls.AddRange(new Control[] { this.CFW_label2, this.CFW3_label, this.CFW3_VeloNominal, this.CFW4_label, this.CFW4_NumeroDientes, this.CFW_label5, this.CFW_realRPM, this.CFW_label4, this.CFW_buttonDOWN, this.CFW_buttonUP, this.CFW_buttonAUTO, this.CFW_buttonOUT });
             this.groupBoxIP.Controls.AddRange(new Control[] { this.CF_label20, this.CF_label21, this.CF_label22 });
-            this.groupBox485.Controls.AddRange(new Control[] { this.CF_label23 });
+            this.groupBox485.Controls.AddRange(new Control[] { this.CF_label23, this.CF_label24 });
+            this.groupBoxGSM_MB.Controls.Add(this.CF_label25);
             this.CF_toolStrip.Items.AddRange(new ToolStripItem[] { this.LeerConf_btn, this.GuardarConf_btn, this.HwToPc_btn, this.PcToHw_btn });
             this.C112_EnabCAN.CheckedChanged += new System.EventHandler(this.C112_EnabCAN_CheckedChanged);
             this.C112_EnabCAN.Click += new System.EventHandler(this.C112_EnabCAN_Click);
