@@ -82,7 +82,6 @@ namespace USB_Communication_18F4550
             {
                 byte[] d = k % 2 == 0 ? prefijoGSM : numeroGSM;
                 registers_ToDigits(d, COM_TELF + 6 * (k / 2) + 2 * (k % 2), 2 + 2 * (k % 2));
-                t[k].MaxLength = Math.Min(d.Length, 8 + 8 * (k % 2));
                 t[k].Text = k % 2 == 0 ? prefijoGSM_to_string() : numeroGSM_to_string();
             }
             Module1.ja = 0;

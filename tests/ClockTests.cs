@@ -26,8 +26,7 @@ namespace Tests
         static void Open(App app, Form1.Connection_t mode)
         {
             app.Connect(mode);
-            app.Do(c => c("ACC_pwdAdmin_box").Text = "1000");
-            app.Click("ACC_btnAdmin");
+            app.LogInAdmin();
             app.Click("toolStripButton_RH");
         }
 

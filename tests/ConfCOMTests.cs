@@ -11,8 +11,7 @@ namespace Tests
         {
             var app = new App();
             app.Connect(Form1.Connection_t.USB);
-            app.Do(c => c("ACC_pwdAdmin_box").Text = "1000");
-            app.Click("ACC_btnAdmin");
+            app.LogInAdmin();
             app.Click("toolStripButton_AjCOM");
             return app;
         }

@@ -137,8 +137,7 @@ namespace Tests
             {
                 app.Connect(Form1.Connection_t.USB);
                 Assert.Equal(2, App.Flag<int>("hv"));
-                app.Do(c => c("ACC_pwdAdmin_box").Text = "1000");
-                app.Click("ACC_btnAdmin");
+                app.LogInAdmin();
                 app.Click("toolStripButton_CONF");
                 app.Do(c =>
                 {

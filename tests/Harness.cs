@@ -189,6 +189,13 @@ namespace Tests
             return Ui.Run(() => new System.ComponentModel.ComponentResourceManager(typeof(Form1)).GetString(key, Thread.CurrentThread.CurrentUICulture));
         }
 
+        // Logs in on the access section with the stand-in's admin password.
+        public void LogInAdmin()
+        {
+            Do(c => c("ACC_pwdAdmin_box").Text = "1000");
+            Click("ACC_btnAdmin");
+        }
+
         public Form1.Connection_s State { get { return Get<Form1.Connection_s>("connectionState"); } }
 
         // Chooses the link on the connection section, fills its settings and connects; waits until the
