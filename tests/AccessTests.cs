@@ -38,11 +38,20 @@ namespace Tests
                     LogIn(app, "Admin", "1000");
                     AssertLevel(app, Form1.Access_t.ADMIN, usb, usb, true);
                     app.Do(c => Assert.Equal(usb, c("PcToHw_btn").Enabled));
+                    app.Raise("ACC_label4", "OnMouseHover", System.EventArgs.Empty);
+                    app.Do(c =>
+                    {
+                        Assert.True(c("ACC_groupPERM").Visible);
+                        Assert.Equal(new System.Drawing.Point(460, 235), c("ACC_groupPERM").Location);
+                        Assert.Equal(new[] { usb, usb, !usb }, new bool[] { c("ACC_permCONF").Enabled, c("ACC_permAjCOM").Enabled, c("ACC_permACT").Enabled });
+                    });
+                    app.Raise("ACC_label4", "OnMouseLeave", System.EventArgs.Empty);
+                    Assert.False(app.Get<GroupBox>("ACC_groupPERM").Visible);
                     LogIn(app, "User", "1000");
                     Assert.Equal(2, Ui.Messages.Count);
                     Assert.Equal(Form1.Access_t.ADMIN, app.Get<Form1.Access_t>("accessMode"));
                     app.Do(c => c("ACC_pwdUser_box").Text = "0000");
-                    app.Call("ACC_pwdUser_box_KeyPress", null, new KeyPressEventArgs('\r')); // Mono's MaskedTextBox raises no KeyPress
+                    app.Raise("ACC_pwdUser_box", "OnKeyPress", new KeyPressEventArgs('\r'));
                     AssertLevel(app, Form1.Access_t.USER, false, false, true);
                     app.Click("ACC_btnGuest");
                     AssertLevel(app, Form1.Access_t.NO_ACCESS, false, false, false);

@@ -178,9 +178,10 @@ namespace Tests
             });
         }
 
-        public void KeyPress(string control, char key)
+        // Raises a control's event as the user triggers it, e.g. ("ACC_label4", "OnMouseHover", EventArgs.Empty).
+        public void Raise(string control, string onEvent, EventArgs e)
         {
-            Ui.Run(() => Ui.Method(typeof(Control), "OnKeyPress").Invoke(Ui.Member(Form, typeof(Form1), control), new object[] { new KeyPressEventArgs(key) }));
+            Ui.Run(() => Ui.Method(typeof(Control), onEvent).Invoke(Ui.Member(Form, typeof(Form1), control), new object[] { e }));
         }
 
         // A resource text in the UI culture the program set.
