@@ -242,12 +242,12 @@ namespace Tests
         public static readonly string Tty = Environment.GetEnvironmentVariable("TEST_TTY") ?? "/dev/ttyS40";
         static readonly string standinTty = "/tmp/test-controller-tty-" + Process.GetCurrentProcess().Id;
         readonly Process socat, process;
+        readonly string file = Path.GetTempFileName();
         readonly List<string> output = new List<string>();
 
         public Controller(params string[] registers)
         {
             string dir = Path.Combine(Root, "stubs/controller/bin/Debug/net48");
-            string file = Path.GetTempFileName();
             File.WriteAllText(file, File.ReadAllText(Path.Combine(dir, "registers.txt")) + "\n" + string.Join("\n", registers) + "\n");
             Process.Start("pkill", "-f \"controller.exe .*--ip " + Ip + " \"").WaitForExit();
             File.Delete(Tty);
@@ -278,6 +278,7 @@ namespace Tests
             process.WaitForExit();
             socat.Kill();
             socat.WaitForExit();
+            File.Delete(file);
         }
 
         static string FindRoot()
