@@ -17,28 +17,27 @@ namespace USB_Communication_18F4550
             return passwd == modbus_holding_registers[reg].ToString("D4");
         }
 
-        private void check_clave_Admin()
+        // The typed password against the controller's: right -> the level, wrong -> a message.
+        private bool acc_LogIn(MaskedTextBox box, int reg, Access_t level)
         {
-            if (!acc_Fits(ACC_pwdAdmin_box.Text, ID_PWD_ADMIN))
+            if (!acc_Fits(box.Text, reg))
             {
                 acc_Message("msgPWDerror", MessageBoxIcon.Error);
-                return;
+                return false;
             }
-            entPasswdAdmin = ACC_pwdAdmin_box.Text;
-            setAccess(Access_t.ADMIN);
+            setAccess(level);
             toolStrip_and_sections_update();
+            return true;
+        }
+
+        private void check_clave_Admin()
+        {
+            if (acc_LogIn(ACC_pwdAdmin_box, ID_PWD_ADMIN, Access_t.ADMIN)) entPasswdAdmin = ACC_pwdAdmin_box.Text;
         }
 
         private void check_clave_User()
         {
-            if (!acc_Fits(ACC_pwdUser_box.Text, ID_PWD_USER))
-            {
-                acc_Message("msgPWDerror", MessageBoxIcon.Error);
-                return;
-            }
-            entPasswdUser = ACC_pwdUser_box.Text;
-            setAccess(Access_t.USER);
-            toolStrip_and_sections_update();
+            if (acc_LogIn(ACC_pwdUser_box, ID_PWD_USER, Access_t.USER)) entPasswdUser = ACC_pwdUser_box.Text;
         }
 
         // After a controller change the registers hold the new controller's passwords.

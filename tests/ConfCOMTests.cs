@@ -6,14 +6,9 @@ namespace Tests
 {
     public class ConfCOMTests
     {
-        // Connected over USB, logged in as admin, on the communication section.
         static App Open()
         {
-            var app = new App();
-            app.Connect(Form1.Connection_t.USB);
-            app.LogInAdmin();
-            app.Click("toolStripButton_AjCOM");
-            return app;
+            return App.Admin(Form1.Connection_t.USB, "toolStripButton_AjCOM");
         }
 
         static void Run(App app, string button, string flag)

@@ -12,11 +12,7 @@ namespace Tests
     {
         static App Admin()
         {
-            var app = new App();
-            app.Connect(Form1.Connection_t.USB);
-            app.LogInAdmin();
-            app.Click("toolStripButton_CONF");
-            return app;
+            return App.Admin(Form1.Connection_t.USB, "toolStripButton_CONF");
         }
 
         static void Write(App app, Controller controller)

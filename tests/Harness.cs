@@ -197,6 +197,16 @@ namespace Tests
             Click("ACC_btnAdmin");
         }
 
+        // Connected through mode, logged in as admin, on the section of the given toolbar button.
+        public static App Admin(Form1.Connection_t mode, string section)
+        {
+            var app = new App();
+            app.Connect(mode);
+            app.LogInAdmin();
+            app.Click(section);
+            return app;
+        }
+
         public Form1.Connection_s State { get { return Get<Form1.Connection_s>("connectionState"); } }
 
         // Chooses the link on the connection section, fills its settings and connects; waits until the
