@@ -99,7 +99,8 @@ namespace Tests
             var clock = Stopwatch.StartNew();
             while (!Run(condition))
             {
-                Assert.True(clock.ElapsedMilliseconds < ms, "timed out; errors: " + string.Join("; ", Errors.Select(e => e.Message)));
+                Assert.True(clock.ElapsedMilliseconds < ms, "timed out; errors: " + string.Join("; ", Errors.Select(e => e.Message))
+                    + "; messages: " + string.Join("; ", Messages));
                 Thread.Sleep(50);
             }
         }

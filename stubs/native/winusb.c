@@ -1,8 +1,8 @@
 /* Stand-in for Windows winusb.dll (loaded by Mono as libwinusb.so): the interface handle is the
-   device's socket; pipe 0x01 sends a 64-byte packet, pipe 0x81 receives one (1 s time-out). */
+   device's socket; pipe 0x01 sends a 64-byte packet, pipe 0x81 receives one, with no time-out
+   (the default of WinUSB's bulk pipes). */
 #include <stdint.h>
 #include <sys/socket.h>
-#include <sys/time.h>
 
 int WinUsb_Initialize(void *device, void **interface)
 {
@@ -22,8 +22,6 @@ int WinUsb_ReadPipe(void *interface, unsigned char pipe, unsigned char *buffer, 
     int fd = (intptr_t)interface;
     unsigned got = 0;
     long n = 1;
-    struct timeval tv = { 1, 0 };
-    setsockopt(fd, SOL_SOCKET, SO_RCVTIMEO, &tv, sizeof tv);
     while (pipe == 0x81 && length >= 64 && got < 64 && (n = recv(fd, buffer + got, 64 - got, 0)) > 0)
         got += n;
     *transferred = got;
