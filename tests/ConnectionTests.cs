@@ -15,13 +15,15 @@ namespace Tests
             Assert.Equal(5, App.Flag<int>("tipoVER"));
         }
 
-        [Fact]
-        public void Tcp_ConnectsAndShowsTheController()
+        [Theory]
+        [InlineData(Form1.Connection_t.TCP)]
+        [InlineData(Form1.Connection_t.USB)]
+        public void Connects_AndShowsTheController(Form1.Connection_t link)
         {
             using (new Controller())
             using (var app = new App())
             {
-                app.Connect(Form1.Connection_t.TCP);
+                app.Connect(link);
                 AssertConnected(app);
             }
         }
@@ -40,17 +42,6 @@ namespace Tests
                 app.Click("MCON_btn_conectar");
                 Assert.Equal(app.Res("Err000"), Ui.Messages[0]);
                 Assert.Equal(Form1.Connection_s.DISCONNECTED, app.State);
-            }
-        }
-
-        [Fact]
-        public void Usb_Connects()
-        {
-            using (new Controller())
-            using (var app = new App())
-            {
-                app.Connect(Form1.Connection_t.USB);
-                AssertConnected(app);
             }
         }
 
