@@ -34,14 +34,11 @@ namespace Tests
             using (new Controller())
             using (var app = new App())
             {
-                app.Connect(Form1.Connection_t.RTU);
-                AssertConnected(app);
-                app.Click("toolStripButton_MCON");
-                app.Click("MCON_btn_desconectar");
-                app.Do(c => c("rtu_id_numeric").Value = 9);
-                app.Click("MCON_btn_conectar");
+                app.Connect(Form1.Connection_t.RTU, 9, false);
                 Assert.Equal(app.Res("Err000"), Ui.Messages[0]);
                 Assert.Equal(Form1.Connection_s.DISCONNECTED, app.State);
+                app.Connect(Form1.Connection_t.RTU);
+                AssertConnected(app);
             }
         }
 

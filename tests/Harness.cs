@@ -211,8 +211,8 @@ namespace Tests
         public Form1.Connection_s State { get { return Get<Form1.Connection_s>("connectionState"); } }
 
         // Chooses the link on the connection section, fills its settings and connects; waits until the
-        // reads that connection_task starts are done.
-        public void Connect(Form1.Connection_t mode, int slave = 1)
+        // reads that connection_task starts are done (unless told not to wait).
+        public void Connect(Form1.Connection_t mode, int slave = 1, bool wait = true)
         {
             Do(c =>
             {
@@ -224,7 +224,7 @@ namespace Tests
                 c("rtu_id_numeric").Value = slave;
                 c("MCON_btn_conectar").PerformClick();
             });
-            Ui.WaitFor(() => State == Form1.Connection_s.CONNECTED && Flag<int>("kd") == 0 && Flag<int>("hn") == 0
+            if (wait) Ui.WaitFor(() => State == Form1.Connection_s.CONNECTED && Flag<int>("kd") == 0 && Flag<int>("hn") == 0
                 && (mode != Form1.Connection_t.USB || Flag<int>("ja") == 0));
         }
 
