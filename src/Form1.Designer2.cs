@@ -379,9 +379,9 @@ namespace USB_Communication_18F4550
             this.CFW_buttonAUTO = new Button { Location = new Point(310, 156), Size = new Size(60, 26), Text = "Auto" };
             this.CFW_buttonOUT = new Button { Location = new Point(410, 198), Size = new Size(80, 28), Text = "OK" };
             // captions of the communication settings (TotalGroup_AjCOM, created before this method runs)
-            this.CF_label20 = new Label { AutoSize = true, Location = new Point(15, 63) };
-            this.CF_label21 = new Label { AutoSize = true, Location = new Point(15, 93) };
-            this.CF_label22 = new Label { AutoSize = true, Location = new Point(15, 123) };
+            this.CF_label20 = new Label { AutoSize = true, Location = new Point(15, 80) };
+            this.CF_label21 = new Label { AutoSize = true, Location = new Point(15, 106) };
+            this.CF_label22 = new Label { AutoSize = true, Location = new Point(15, 132) };
             this.CF_label23 = new Label { AutoSize = true, Location = new Point(235, 28), Text = "(1-247)" };
             this.CF_label24 = new Label { AutoSize = true, Location = new Point(15, 25) };
             this.CF_label25 = new Label { AutoSize = true, Location = new Point(520, 24) };
@@ -490,6 +490,7 @@ namespace USB_Communication_18F4550
             this.CFW_buttonDOWN.Click += new System.EventHandler(this.CFW_buttonDOWN_Click);
             this.CFW_buttonENTER.Click += new System.EventHandler(this.CFW_buttonENTER_Click);
             this.CFW_buttonUP.Click += new System.EventHandler(this.CFW_buttonUP_Click);
+            this.CFW_buttonAUTO.Click += new System.EventHandler(this.CFW_buttonAUTO_Click);
             this.CF_XbuttonCAN.Click += new System.EventHandler(this.CF_XbuttonCAN_Click);
             this.CF_XbuttonSensores.Click += new System.EventHandler(this.CF_XbuttonSensores_Click);
             this.CF_btnCANFile.Click += new System.EventHandler(this.CF_btnCANFile_Click);

@@ -165,19 +165,22 @@ namespace Tests
         }
 
         [Fact]
-        public void SpeedWizard_OverUsbShowsTheSpeedWritesC3C4AndOutLeaves()
+        public void SpeedWizard_OverUsbShowsTheSpeedAutoSetsTheTeethWritesC3C4AndOutLeaves()
         {
-            using (var controller = new Controller("268=1497"))
+            using (var controller = new Controller("268=1250"))
             using (var app = Admin())
             {
                 app.Click("CFW_buttonENTER");
                 Assert.True(app.Get<Panel>("CFW_panel").Visible);
-                Assert.Equal("1497", app.Get<TextBox>("CFW_realRPM").Text);
+                Assert.Equal("1250", app.Get<TextBox>("CFW_realRPM").Text);
                 Assert.Equal(new decimal[] { 1500, 120 }, new[] { app.Get<NumericUpDown>("CFW3_VeloNominal").Value, app.Get<NumericUpDown>("CFW4_NumeroDientes").Value });
                 Assert.Equal(0, controller.Writes);
+                app.Click("CFW_buttonAUTO");
+                Ui.WaitFor(() => controller.Wrote(4, 100));
+                Assert.Equal(100m, app.Get<NumericUpDown>("CFW4_NumeroDientes").Value);
                 app.Click("CFW_buttonDOWN");
                 app.Do(c => c("CFW3_VeloNominal").Value = 1800);
-                Ui.WaitFor(() => controller.Wrote(4, 121) && controller.Wrote(3, 1800));
+                Ui.WaitFor(() => controller.Wrote(4, 101) && controller.Wrote(3, 1800));
                 Assert.Equal(1800m, app.Get<NumericUpDown>("C3_VeloNominal").Value);
                 app.Click("CFW_buttonOUT");
                 Assert.False(app.Get<Panel>("CFW_panel").Visible || app.Get<Timer>("timer6").Enabled);
