@@ -915,20 +915,11 @@ namespace USB_Communication_18F4550
         private void CFW_buttonAUTO_Click(object sender, EventArgs e)
         {
             // The teeth count that makes the measured speed read the nominal speed, within
-            // Minimum..Maximum; nothing while the engine is stopped.
+            // Minimum..Maximum; nothing while the engine is stopped. CFW4_NumeroDientes_ValueChanged
+            // writes it and reads it back.
             decimal rpm = modbus_holding_registers[CONF_RPM];
             if (rpm > 0 && CFW3_VeloNominal.Value > 0)
-            {
                 conf_Valor(CFW4_NumeroDientes, Math.Round(CFW4_NumeroDientes.Value * rpm / CFW3_VeloNominal.Value));
-                Module1.hz = 0;
-                timer6.Enabled = false;
-
-                WriteConf_W();
-                ReadConf_W();
-
-                Module1.hz = 1;
-                timer6.Enabled = true;
-            }
         }
         //
         private void CFW4_NumeroDientes_ValueChanged(object sender, EventArgs e)
