@@ -34,7 +34,7 @@ namespace Tests
             using (new Controller())
             using (var app = new App())
             {
-                app.Connect(Form1.Connection_t.RTU, 9, false);
+                app.Connect(Form1.Connection_t.RTU, 9, wait: false);
                 Assert.Equal(app.Res("Err000"), Ui.Messages[0]);
                 Assert.Equal(Form1.Connection_s.DISCONNECTED, app.State);
                 app.Connect(Form1.Connection_t.RTU);
