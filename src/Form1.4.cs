@@ -26,8 +26,6 @@ namespace USB_Communication_18F4550
                         {
                             dropDownItem_cambiarEquipo.Enabled = false;
                             dropDownItem_desconectar.Enabled = false;
-                            // Only the USB and no-connection branches hide the log status items.
-                            // The RTU/TCP disconnected branch leaves them as they were.
                             SB_label_log.Visible = false;
                             SB_label_log_status.Visible = false;
                             logStatus_dropDown.Visible = false;
@@ -155,12 +153,13 @@ namespace USB_Communication_18F4550
                 // its own case here.
                 case Connection_t.TCP:
                     {
-                        // Unlike the USB branch, this branch does not hide the log labels or the
-                        // log dropdown.
                         if (connectionState == Connection_s.DISCONNECTED) //---- No hay conexion realizada
                         {
                             dropDownItem_cambiarEquipo.Enabled = false;
                             dropDownItem_desconectar.Enabled = false;
+                            SB_label_log.Visible = false;
+                            SB_label_log_status.Visible = false;
+                            logStatus_dropDown.Visible = false;
 
                             ACC_btnLogOut.Enabled = false;
                             ACC_label_modPWD.Enabled = false;
@@ -292,8 +291,7 @@ namespace USB_Communication_18F4550
                         toolStripButton_MON.Enabled = false;
                         MON_labelACT.Visible = false;
                         MON_panel_ACT.Visible = false;
-                        // The password section button is not set here, so it keeps whatever state
-                        // the previous mode left.
+                        toolStripButton_PWD.Enabled = false;
                         toolStripButton_CONF.Enabled = true;
                         toolStripButton_HIST.Enabled = false;
                         toolStripButton_RH.Enabled = false;

@@ -99,6 +99,10 @@ namespace Tests
                     Assert.Equal(app.Res("msgConf11"), Ui.Messages[0]);
                     Assert.Equal("20231588", app.Get<ToolStripStatusLabel>("SB_label_NSerie").Text);
                 }
+                Ui.WaitFor(() => app.State == Form1.Connection_s.RECONNECTING);
+                app.Click("toolStripButton_MCON");
+                app.Click("MCON_radioButtonNOCON");
+                Assert.False(app.Get<ToolStripButton>("toolStripButton_PWD").Enabled);
             }
         }
 
