@@ -76,7 +76,7 @@ namespace USB_Communication_18F4550
             reading_clock_step = 0;
             F1_inicio_ValueChanged(null, null);
             F2_inicio_ValueChanged(null, null);
-            Module1.hn = 0;
+            Module1.reading_clock_pending = 0;
         }
 
         private void update_RelojFromHMI()

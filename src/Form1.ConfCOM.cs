@@ -84,7 +84,7 @@ namespace USB_Communication_18F4550
                 registers_ToDigits(d, COM_TELF + 6 * (k / 2) + 2 * (k % 2), 2 + 2 * (k % 2));
                 t[k].Text = k % 2 == 0 ? prefijoGSM_to_string() : numeroGSM_to_string();
             }
-            Module1.ja = 0;
+            Module1.reading_confCOM_pending = 0;
         }
 
         private void update_confCOMFromHMI()
@@ -126,7 +126,7 @@ namespace USB_Communication_18F4550
             for (int i = 0; i < COM_COUNT; i++)
                 ok &= escrito[i] == modbus_holding_registers[COM_FIRST + i];
             show_Box(listBoxAjCOM, resources.GetString(ok ? "msgCOMcheckOK" : "msgCOMcheckErr", System.Threading.Thread.CurrentThread.CurrentUICulture));
-            Module1.jh = 0;
+            Module1.writing_confCOM_pending = 0;
         }
 
         private void usb_confPINFromController()

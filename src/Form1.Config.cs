@@ -112,7 +112,7 @@ namespace USB_Communication_18F4550
 
         private void usb_confFromController()
         {
-            if (usb_RegistersFromController(CONF_FIRST, CONF_COUNT) == 0) Module1.kd = 0;
+            if (usb_RegistersFromController(CONF_FIRST, CONF_COUNT) == 0) Module1.reading_conf_pending = 0;
         }
 
         private void usb_readCAN()
@@ -122,7 +122,7 @@ namespace USB_Communication_18F4550
 
         private void modbus_confFromController()
         {
-            if (modbus_RegistersFromController(CONF_FIRST, CONF_COUNT) == 0) Module1.kd = 0;
+            if (modbus_RegistersFromController(CONF_FIRST, CONF_COUNT) == 0) Module1.reading_conf_pending = 0;
         }
 
         private void write_ConfHard()
@@ -166,7 +166,7 @@ namespace USB_Communication_18F4550
         {
             CFW_panel.Visible = false;
             timer6.Enabled = false;
-            Module1.hz = 0;
+            Module1.monitor_polling = 0;
         }
 
         //---- Files ----

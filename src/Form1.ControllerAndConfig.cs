@@ -174,11 +174,11 @@ namespace USB_Communication_18F4550
                     {
                          // These Module1 flags are set to 1 before the timers start, so the first
                          // timer ticks see them already set.
-                         Module1.kd = 1;
-                         Module1.ja = 1;              // lectura principal de datos controlador
-                         Module1.hn = 1;
+                         Module1.reading_conf_pending = 1;
+                         Module1.reading_confCOM_pending = 1;              // lectura principal de datos controlador
+                         Module1.reading_clock_pending = 1;
 
-                        timer1.Enabled = true;      // carga continua de datos en HMI a partir de Module1.ja = 1;
+                        timer1.Enabled = true;      // carga continua de datos en HMI a partir de Module1.reading_confCOM_pending = 1;
                         timer3.Enabled = true;      // Timer for batt and charge voltages meassuring
 
                         timer4.Enabled = true;
@@ -199,13 +199,13 @@ namespace USB_Communication_18F4550
                     label_conStatus.ForeColor = Color.Orange;
                     label_conStatus.Text = resources.GetString("conST_RECONNECTING");
                     
-                    Module1.kd = 0;
-                    Module1.ja = 0;
-                    Module1.hn = 0;
-                    Module1.jc = 0;
-                    Module1.jh = 0;
+                    Module1.reading_conf_pending = 0;
+                    Module1.reading_confCOM_pending = 0;
+                    Module1.reading_clock_pending = 0;
+                    Module1.writing_conf_pending = 0;
+                    Module1.writing_confCOM_pending = 0;
                     Module1.jp = 0;
-                    Module1.hz = 0;
+                    Module1.monitor_polling = 0;
 
                     timer1.Enabled = false;    // detiene el refresco de HMI
                     timer3.Enabled = false;    // stop voltage from batt and charge
@@ -218,16 +218,16 @@ namespace USB_Communication_18F4550
             } 
             else if (connectionState == Connection_s.RECONNECTING)
             {
-                // While the worker is busy, nothing happens. Its result in Module1.kv is read only
+                // While the worker is busy, nothing happens. Its result in Module1.reconnect_ok is read only
                 // after it has finished.
                 if (backgWorker_Connect.IsBusy != true)
                 {
-                    if (Module1.kv == X_true)
+                    if (Module1.reconnect_ok == X_true)
                     {
                         connectionState = Connection_s.CONNECTED;
-                        // kv is cleared after use, so a stale success is not taken as a new
+                        // reconnect_ok is cleared after use, so a stale success is not taken as a new
                         // connection.
-                        Module1.kv = false;
+                        Module1.reconnect_ok = false;
                         label_conStatus.Text = resources.GetString("conST_CONNECTED");
                         label_conStatus.ForeColor = Color.Green;
                         
@@ -247,9 +247,9 @@ namespace USB_Communication_18F4550
                                  MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                             // Update all
-                            Module1.kd = 1;
-                            Module1.ja = 1;              // Lee controlador - lectura principal de datos controlador
-                            Module1.hn = 1;
+                            Module1.reading_conf_pending = 1;
+                            Module1.reading_confCOM_pending = 1;              // Lee controlador - lectura principal de datos controlador
+                            Module1.reading_clock_pending = 1;
                         }
 
                         timer1.Enabled = true;      // update data in the HMI from the Controller
@@ -259,7 +259,7 @@ namespace USB_Communication_18F4550
 
                         if (TotalGroup_MON.Visible)
                         {
-                            Module1.hz = 1;
+                            Module1.monitor_polling = 1;
 
                         }
                     }
@@ -285,15 +285,15 @@ namespace USB_Communication_18F4550
         // Connection with controller in a different thread
         private void backgWorker_Connect_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This runs on a worker thread, so it only records the outcome in Module1.kv. The UI
+            // This runs on a worker thread, so it only records the outcome in Module1.reconnect_ok. The UI
             // thread acts on it in connection_task.
             if (connect_Controller() != 0)
             {
-                Module1.kv = false;
+                Module1.reconnect_ok = false;
             }
             else            
             {
-                Module1.kv = true;
+                Module1.reconnect_ok = true;
             }
         }
 
@@ -709,7 +709,7 @@ namespace USB_Communication_18F4550
             if (result == System.Windows.Forms.DialogResult.Yes)
             {
                 // The flag is raised only after the user confirms.
-                Module1.jc = 1;
+                Module1.writing_conf_pending = 1;
             }
                
             
@@ -730,7 +730,7 @@ namespace USB_Communication_18F4550
                 return;
             }
 
-            Module1.kd = 1;
+            Module1.reading_conf_pending = 1;
         } // Boton
 
 
@@ -859,7 +859,7 @@ namespace USB_Communication_18F4550
                 ReadConf_W();
                 WriteConf_W();
 
-                Module1.hz = 1;
+                Module1.monitor_polling = 1;
                 timer6.Enabled = true;
             }
             else
@@ -884,13 +884,13 @@ namespace USB_Communication_18F4550
                 CFW4_NumeroDientes.Value++;
                 // The flag and timer6 are paused so that no periodic tick interleaves with the
                 // write and read-back. Both are restored afterwards.
-                Module1.hz = 0;
+                Module1.monitor_polling = 0;
                 timer6.Enabled = false;
 
                 WriteConf_W();
                 ReadConf_W();
 
-                Module1.hz = 1;
+                Module1.monitor_polling = 1;
                 timer6.Enabled = true;
             }
         }
@@ -901,13 +901,13 @@ namespace USB_Communication_18F4550
             if (CFW4_NumeroDientes.Value > CFW4_NumeroDientes.Minimum)
             {
                 CFW4_NumeroDientes.Value--;
-                Module1.hz = 0;
+                Module1.monitor_polling = 0;
                 timer6.Enabled = false;
 
                 WriteConf_W();
                 ReadConf_W();
 
-                Module1.hz = 1;
+                Module1.monitor_polling = 1;
                 timer6.Enabled = true;
             }
         }
@@ -925,25 +925,25 @@ namespace USB_Communication_18F4550
         private void CFW4_NumeroDientes_ValueChanged(object sender, EventArgs e)
         {
             // The same pause, write, read and resume order is used as in the buttons.
-            Module1.hz = 0;
+            Module1.monitor_polling = 0;
             timer6.Enabled = false;
 
             WriteConf_W();
             ReadConf_W();
 
-            Module1.hz = 1;
+            Module1.monitor_polling = 1;
             timer6.Enabled = true;
         }
         //
         private void CFW3_VeloNominal_ValueChanged(object sender, EventArgs e)
         {
-            Module1.hz = 0;
+            Module1.monitor_polling = 0;
             timer6.Enabled = false;
 
             WriteConf_W();
             ReadConf_W();
 
-            Module1.hz = 1;
+            Module1.monitor_polling = 1;
             timer6.Enabled = true;
         }
 

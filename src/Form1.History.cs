@@ -29,26 +29,26 @@ namespace USB_Communication_18F4550
                 string.Format("{0:00}:{1:00}", h[r + EV_HORA] >> 8, h[r + EV_HORA] & 0xFF), CodigoHistorico(h[r + EV_CODE], h[r + EV_SPN]) };
         }
 
-        // One step a tick: the first (io) clears the rows, each next one reads event mn + 1 into its row.
+        // One step a tick: the first clears the rows, each next one reads the next event into its row.
         private void hist_Step(Func<int, int, int> read)
         {
             Label[][] cols = { EV_FE, EV_HO, EV_DE };
-            if (Module1.io)
+            if (Module1.hist_first_step)
             {
                 for (int n = 1; n <= HIST_EVENTS; n++)
                     foreach (Label[] c in cols) c[n].Text = "";
-                Module1.io = false;
+                Module1.hist_first_step = false;
             }
             else
             {
-                if (read(HIST_FIRST + HIST_REGS * Module1.mn, HIST_REGS) != 0) return;
-                string[] ev = hist_Event(++Module1.mn);
-                for (int i = 0; i < 3; i++) cols[i][Module1.mn].Text = ev[i];
+                if (read(HIST_FIRST + HIST_REGS * Module1.hist_events_read, HIST_REGS) != 0) return;
+                string[] ev = hist_Event(++Module1.hist_events_read);
+                for (int i = 0; i < 3; i++) cols[i][Module1.hist_events_read].Text = ev[i];
             }
-            HI_progressBar1.Value = Module1.mn + 1;
-            if (Module1.mn == HIST_EVENTS)
+            HI_progressBar1.Value = Module1.hist_events_read + 1;
+            if (Module1.hist_events_read == HIST_EVENTS)
             {
-                Module1.kh = 0;
+                Module1.reading_hist = 0;
                 HI_progressBar1.Visible = btn_HistCancel.Visible = HI_label86.Visible = false;
             }
         }
@@ -62,8 +62,8 @@ namespace USB_Communication_18F4550
                 string[] ev = hist_Event(n);
                 lines[n - 1] = string.Format("{0,2}  {1,-10}  {2,-5}  {3}", n, ev[0], ev[1], ev[2]);
             }
-            Module1.jm = false;
-            btn_HistCancel.Visible = Module1.kh != 0;
+            Module1.writing_histFile = false;
+            btn_HistCancel.Visible = Module1.reading_hist != 0;
             File.WriteAllLines(histFile, lines);
         }
 
@@ -90,7 +90,7 @@ namespace USB_Communication_18F4550
         private void saveFileDialogHIST_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             histFile = saveFileDialogHIST.FileName;
-            Module1.jm = true;
+            Module1.writing_histFile = true;
             btn_HistCancel.Visible = true;
         }
     }

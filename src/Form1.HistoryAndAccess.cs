@@ -98,7 +98,7 @@ namespace USB_Communication_18F4550
         /// </summary>
         private void TotalGroup_MON_Click(object sender, EventArgs e)
         {
-            Module1.hz = 1;
+            Module1.monitor_polling = 1;
         }
 
         #region HISTORICO
@@ -507,9 +507,9 @@ namespace USB_Communication_18F4550
 
             // These shared values are set here and nothing else starts the read, so the read
             // itself runs elsewhere and only picks them up.
-            Module1.mn = 0;             // inicializa el contador;
-            Module1.io = true;          // dispara la lectura del historico cuyo numero de eventos es igual 'hn'
-            Module1.kh = 1;
+            Module1.hist_events_read = 0;             // inicializa el contador;
+            Module1.hist_first_step = true;          // dispara la lectura del historico
+            Module1.reading_hist = 1;
 
             HI_progressBar1.Minimum = 0;
             // The bar maximum is fixed at 46 steps. Whatever advances HI_progressBar1.Value must
@@ -529,9 +529,9 @@ namespace USB_Communication_18F4550
         private void btn_HistCancel_Click(object sender, EventArgs e)
         {
             // desactiva el timer y reinicia el progress bar en cero
-            Module1.mn = 0;
-            Module1.kh = 0;
-            Module1.jm = false;
+            Module1.hist_events_read = 0;
+            Module1.reading_hist = 0;
+            Module1.writing_histFile = false;
 
             // Value is reset before the bar is hidden so that the next Update click starts drawing
             // from zero.

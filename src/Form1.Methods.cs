@@ -371,7 +371,7 @@ namespace  USB_Communication_18F4550
 			if (connectionState == Connection_s.RECONNECTING || connectionState == Connection_s.CONTROLLER_CHANGE){
 				MessageBox.Show(resources.GetString("msgWrnReconnecting", System.Threading.Thread.CurrentThread.CurrentUICulture), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}else
-				Module1.ja = 1;
+				Module1.reading_confCOM_pending = 1;
 		}
 		
 		private void buttonW_AjCOM_Click(object sender, EventArgs e)
@@ -381,7 +381,7 @@ namespace  USB_Communication_18F4550
 			if (connectionState == Connection_s.RECONNECTING || connectionState == Connection_s.CONTROLLER_CHANGE){
 				MessageBox.Show(resources.GetString("msgWrnReconnecting", System.Threading.Thread.CurrentThread.CurrentUICulture), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}else
-				Module1.jh = 1;
+				Module1.writing_confCOM_pending = 1;
 		}
 		
 		#endregion ----------------  Configuracion general  ----------------
@@ -445,7 +445,7 @@ namespace  USB_Communication_18F4550
 			{
 				// Unlocking the PIN first queues a COM settings write, then timer7 drives the
 				// unlock panel.
-				Module1.jh = 1;
+				Module1.writing_confCOM_pending = 1;
 				
 				panelUlckPIN.Visible = true;
 				groupBoxPIN_GSM.Visible = false;

@@ -18,23 +18,23 @@ namespace USB_Communication_18F4550
             {
                 if (connectionMode == Connection_t.USB)
                 {
-                    // jc is cleared after one write, so the hardware configuration is written
-                    // once. The other flags stay set and repeat every tick until cleared
-                    // elsewhere.
-                    if (Module1.jc == 1) { write_ConfHard(); Module1.jc = 0; }
-                    else if (Module1.kd == 1) { read_ConfHard(); }
-                    else if (Module1.jh == 1) { write_ConfCOM(); }
-                    else if (Module1.ja == 1) { read_ConfCOM(); update_confCOMToHMI(); }
-                    else if (Module1.hn == 1) { read_Reloj(); }
-                    else if (Module1.hz == 1) { read_Monitor(); }
+                    // writing_conf_pending is cleared after one write, so the hardware
+                    // configuration is written once. The other flags stay set and repeat every
+                    // tick until cleared elsewhere.
+                    if (Module1.writing_conf_pending == 1) { write_ConfHard(); Module1.writing_conf_pending = 0; }
+                    else if (Module1.reading_conf_pending == 1) { read_ConfHard(); }
+                    else if (Module1.writing_confCOM_pending == 1) { write_ConfCOM(); }
+                    else if (Module1.reading_confCOM_pending == 1) { read_ConfCOM(); update_confCOMToHMI(); }
+                    else if (Module1.reading_clock_pending == 1) { read_Reloj(); }
+                    else if (Module1.monitor_polling == 1) { read_Monitor(); }
                 }
                 else
                 {
                     // RTU/TCP handle only clock, hardware configuration and monitor reads. The
                     // write and communication-settings flags are ignored here.
-                    if (Module1.hn == 1) { read_Reloj(); }                
-                    else if (Module1.kd == 1) { read_ConfHard(); }
-                    else if (Module1.hz == 1) { read_Monitor(); }
+                    if (Module1.reading_clock_pending == 1) { read_Reloj(); }                
+                    else if (Module1.reading_conf_pending == 1) { read_ConfHard(); }
+                    else if (Module1.monitor_polling == 1) { read_Monitor(); }
                 }
             }
         }
@@ -57,8 +57,8 @@ namespace USB_Communication_18F4550
                 {
                     // timer3 and timer4 split history work by transport. Both may run, since each
                     // checks the mode itself.
-                    if (Module1.kh != 0) read_Historico();
-                    if (Module1.jm == true) usb_streamHistFile();
+                    if (Module1.reading_hist != 0) read_Historico();
+                    if (Module1.writing_histFile == true) usb_streamHistFile();
                 }
             }
         }
@@ -71,8 +71,8 @@ namespace USB_Communication_18F4550
             {
                 if ((connectionMode == Connection_t.RTU) || (connectionMode == Connection_t.TCP))
                 {
-                    if (Module1.kh != 0) read_Historico();
-                    if (Module1.jm == true) modbus_streamHistFile();
+                    if (Module1.reading_hist != 0) read_Historico();
+                    if (Module1.writing_histFile == true) modbus_streamHistFile();
                 }
             }
         }

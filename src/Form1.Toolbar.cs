@@ -303,9 +303,9 @@ namespace USB_Communication_18F4550
         //---- Esconde todas las seccioens principales porque no estan habilitadas 
         void hide_main_sections()
         {
-            // Clearing hz stops the monitor polling in timer1 whenever another section is opened.
-            // toolStripButton_MON_Click sets it back to 1.
-            Module1.hz = 0;
+            // Clearing monitor_polling stops the monitor polling in timer1 whenever another section
+            // is opened. toolStripButton_MON_Click sets it back to 1.
+            Module1.monitor_polling = 0;
             TotalGroup_MON.Visible = false;
             TotalGroup_CONF.Visible = false;
             TotalGroup_RH.Visible = false;
@@ -334,14 +334,14 @@ namespace USB_Communication_18F4550
             CursorBarra.Location = myPoint;
             CursorBarra.BringToFront();
 
-            // Set after hide_main_sections, because that call clears hz. Reversing the two lines
-            // would leave monitor polling off.
-            Module1.hz = 1;
+            // Set after hide_main_sections, because that call clears monitor_polling. Reversing the
+            // two lines would leave monitor polling off.
+            Module1.monitor_polling = 1;
         }
 
         /// <summary>
-        /// This handler does not change hz, so monitor polling stays off while this section is
-        /// open.
+        /// This handler does not change monitor_polling, so monitor polling stays off while this
+        /// section is open.
         /// </summary>
         private void toolStripButton_CONF_Click(object sender, EventArgs e)
         {

@@ -40,7 +40,7 @@ namespace Tests
                         c("P102_Telf1").Text = "";
                         c("P100_485CONF0").Checked = true;
                     });
-                    Run(app, "buttonR_AjCOM", "ja");
+                    Run(app, "buttonR_AjCOM", "reading_confCOM_pending");
                 }
                 app.Do(c => { c("P98_IP_DIN").Checked = true; Assert.False(c("maskedTextBoxIP").Enabled || c("maskedTextBoxSM").Enabled); });
             }
@@ -58,13 +58,13 @@ namespace Tests
                     c("P100_485CONF3").Checked = true;
                     c("P103_Telf2").Text = "600111222";
                 });
-                Run(app, "buttonW_AjCOM", "jh");
+                Run(app, "buttonW_AjCOM", "writing_confCOM_pending");
                 Ui.WaitFor(() => controller.Writes == 46);
                 Assert.True(controller.Wrote(171, 10) && controller.Wrote(174, 5) && controller.Wrote(184, 3));
                 Assert.True(controller.Wrote(194, 0x6001) && controller.Wrote(195, 0x1122) && controller.Wrote(196, 0x2FFF));
                 Assert.EndsWith(app.Res("msgCOMcheckOK"), (string)app.Get<ListBox>("listBoxAjCOM").Items[0]);
                 app.Do(c => { c("maskedTextBoxIP").Text = ""; c("P103_Telf2").Text = ""; });
-                Run(app, "buttonR_AjCOM", "ja");
+                Run(app, "buttonR_AjCOM", "reading_confCOM_pending");
                 app.Do(c =>
                 {
                     Assert.Equal("010.000.000.005", c("maskedTextBoxIP").Text);
@@ -82,9 +82,9 @@ namespace Tests
                 app = Open();
             using (app)
             {
-                App.SetFlag("jh", 1);
+                App.SetFlag("writing_confCOM_pending", 1);
                 app.Call("write_ConfCOM");
-                Assert.Equal(0, App.Flag<int>("jh"));
+                Assert.Equal(0, App.Flag<int>("writing_confCOM_pending"));
                 Assert.EndsWith(app.Res("msgCOMcheckErr"), (string)app.Get<ListBox>("listBoxAjCOM").Items[0]);
             }
         }
@@ -96,7 +96,7 @@ namespace Tests
             using (var app = Open())
             {
                 app.Click("GSM_buttonUlckPINstart");
-                Ui.WaitFor(() => app.Get<PictureBox>("GSM_pictureMODEM_OK").Visible && App.Flag<int>("jh") == 0);
+                Ui.WaitFor(() => app.Get<PictureBox>("GSM_pictureMODEM_OK").Visible && App.Flag<int>("writing_confCOM_pending") == 0);
                 app.Do(c =>
                 {
                     Assert.True(c("GSM_pictureSIM_OK").Visible && !c("GSM_pictureSIM_X").Visible && !c("GSM_picturePIN_OK").Visible && c("GSM_picturePIN_X").Visible);

@@ -26,7 +26,7 @@ namespace Tests
         static void Read(App app)
         {
             app.Click("HwToPc_btn");
-            Ui.WaitFor(() => App.Flag<int>("kd") == 0);
+            Ui.WaitFor(() => App.Flag<int>("reading_conf_pending") == 0);
         }
 
         static void FileOk(App app, string dialog, string path)
@@ -184,7 +184,7 @@ namespace Tests
                 Assert.Equal(1800m, app.Get<NumericUpDown>("C3_VeloNominal").Value);
                 app.Click("CFW_buttonOUT");
                 Assert.False(app.Get<Panel>("CFW_panel").Visible || app.Get<Timer>("timer6").Enabled);
-                Assert.Equal(0, App.Flag<int>("hz"));
+                Assert.Equal(0, App.Flag<int>("monitor_polling"));
             }
         }
     }

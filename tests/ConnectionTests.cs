@@ -86,7 +86,7 @@ namespace Tests
                 }
                 Ui.WaitFor(() => app.State == Form1.Connection_s.RECONNECTING);
                 Assert.False(app.Get<Timer>("timer3").Enabled || app.Get<Timer>("timer4").Enabled);
-                Assert.Equal(0, App.Flag<int>("kd") + App.Flag<int>("hz"));
+                Assert.Equal(0, App.Flag<int>("reading_conf_pending") + App.Flag<int>("monitor_polling"));
                 using (new Controller())
                 {
                     Ui.WaitFor(() => app.State == Form1.Connection_s.CONNECTED);

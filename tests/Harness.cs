@@ -224,8 +224,8 @@ namespace Tests
                 c("rtu_id_numeric").Value = slave;
                 c("MCON_btn_conectar").PerformClick();
             });
-            if (wait) Ui.WaitFor(() => State == Form1.Connection_s.CONNECTED && Flag<int>("kd") == 0 && Flag<int>("hn") == 0
-                && (mode != Form1.Connection_t.USB || Flag<int>("ja") == 0));
+            if (wait) Ui.WaitFor(() => State == Form1.Connection_s.CONNECTED && Flag<int>("reading_conf_pending") == 0 && Flag<int>("reading_clock_pending") == 0
+                && (mode != Form1.Connection_t.USB || Flag<int>("reading_confCOM_pending") == 0));
         }
 
         public void Dispose()

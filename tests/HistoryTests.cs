@@ -44,13 +44,13 @@ namespace Tests
             {
                 app.Click("btn_HistUpdate");
                 Assert.True(app.Get<ProgressBar>("HI_progressBar1").Visible);
-                Ui.WaitFor(() => App.Flag<int>("mn") >= 10);
+                Ui.WaitFor(() => App.Flag<int>("hist_events_read") >= 10);
                 app.Do(c =>
                 {
-                    int mn = (int)App.M1.GetField("mn").GetValue(null);
+                    int mn = (int)App.M1.GetField("hist_events_read").GetValue(null);
                     Assert.True(mn < 45 && c("EV_DE")[mn].Text != "" && c("EV_DE")[mn + 1].Text == "");
                 });
-                Ui.WaitFor(() => App.Flag<int>("kh") == 0);
+                Ui.WaitFor(() => App.Flag<int>("reading_hist") == 0);
                 Assert.Equal(new[] { "15/03/2024", "12:00", app.Res("E_001") }, Row(app, 1));
                 Assert.Equal(new[] { "09/03/2024", "11:44", app.Res("E_090") + "110" }, Row(app, 17));
                 Assert.Equal(new[] { "---", "---", "---" }, Row(app, 45));
@@ -70,13 +70,13 @@ namespace Tests
             using (var app = Open(Form1.Connection_t.TCP))
             {
                 app.Click("btn_HistUpdate");
-                Ui.WaitFor(() => App.Flag<int>("mn") >= 3);
+                Ui.WaitFor(() => App.Flag<int>("hist_events_read") >= 3);
                 app.Click("btn_HistCancel");
                 int shown = 0;
                 app.Do(c => { for (int n = 1; n <= 45; n++) if (c("EV_DE")[n].Text != "") shown++; });
                 Thread.Sleep(300);
                 Assert.Equal("", Row(app, shown + 1)[2]);
-                Assert.Equal(0, App.Flag<int>("kh"));
+                Assert.Equal(0, App.Flag<int>("reading_hist"));
                 app.Do(c => Assert.False(c("HI_progressBar1").Visible || c("btn_HistCancel").Visible));
                 Disconnect(app);
             }
@@ -101,7 +101,7 @@ namespace Tests
                 Thread.Sleep(300);
                 Assert.False(File.Exists(file));
                 app.Call("saveFileDialogHIST_FileOk", dialog, new CancelEventArgs());
-                Ui.WaitFor(() => !App.Flag<bool>("jm"));
+                Ui.WaitFor(() => !App.Flag<bool>("writing_histFile"));
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(45, lines.Length);
                 Assert.Equal(" 1  15/03/2024  12:00  " + app.Res("E_042"), lines[0]);
