@@ -20,7 +20,7 @@ namespace USB_Communication_18F4550
     public partial class Form1
     {
         // Configuration section (TotalGroup_CONF and everything in it).
-        private void InitializeComponent2()
+        private void InitializeConfigSection()
         {
             // section, tool strip, message log, dialogs
             this.TotalGroup_CONF = new GroupBox { Location = new Point(9, 40), Size = new Size(990, 640), Visible = false };

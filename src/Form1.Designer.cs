@@ -684,7 +684,7 @@ namespace USB_Communication_18F4550
             this.groupBoxUlckPIN.Controls.AddRange(new Control[] { this.GSM_richTextBox_PINulckINF, this.GSM_label8, this.GSM_maskedTextBoxPIN, this.GSM_buttonUlckPIN, this.GSM_labelPINtrysMsg, this.GSM_labelPINtrysNum, this.GSM_ProgBar_PIN, this.GSM_buttonUlckOUT, this.groupBoxPINstatus });
             this.groupBoxPINstatus.Controls.AddRange(new Control[] { this.GSM_pictureMODEM_OK, this.GSM_pictureMODEM_X, this.GSM_label5, this.GSM_pictureSIM_OK, this.GSM_pictureSIM_X, this.GSM_label11, this.GSM_picturePIN_OK, this.GSM_picturePIN_X, this.GSM_label12 });
             this.TotalGroup_HELP.Controls.AddRange(new Control[] { this.label103, this.label116, new Label { Bounds = new Rectangle(20, 100, 940, 34), Text = "Conexión: elija el enlace (USB, RS-485 Modbus RTU o Ethernet Modbus TCP) y pulse Conectar." }, new Label { Bounds = new Rectangle(20, 140, 940, 34), Text = "Acceso: invitado sin clave; usuario y administrador con su clave de 4 cifras." }, new Label { Bounds = new Rectangle(20, 180, 940, 34), Text = "Monitor: tensiones, corrientes, potencias, motor y alarmas del grupo." }, new Label { Bounds = new Rectangle(20, 220, 940, 34), Text = "Reloj: hora del controlador y cuatro franjas semanales de funcionamiento." }, new Label { Bounds = new Rectangle(20, 260, 940, 34), Text = "Histórico: lee los 45 últimos eventos y los guarda en un archivo de texto." }, new Label { Bounds = new Rectangle(20, 300, 940, 34), Text = "Configuración: parámetros del controlador, en el equipo o en archivo." }, new Label { Bounds = new Rectangle(20, 340, 940, 34), Text = "Comunicaciones (solo USB): dirección RS-485, IP, agenda GSM y PIN de la SIM." } });
-            InitializeComponent2();
+            InitializeConfigSection();
             this.Controls.AddRange(new Control[] { this.CursorBarra, this.toolStrip1, this.statusStrip1, this.TotalGroup_MCON, this.TotalGroup_ACC, this.TotalGroup_MON, this.TotalGroup_RH, this.TotalGroup_HIST, this.TotalGroup_CONF, this.TotalGroup_AjCOM, this.TotalGroup_HELP });
             this.ClientSize = new Size(1010, 720);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -805,7 +805,7 @@ namespace USB_Communication_18F4550
         /// the contents of this method with the code editor.
         /// </summary>
         /// 
-        private void InitializeComponent3()
+        private void InitializeHistoryTable()
         {
             this.HI_tableLayoutPanel1.Controls.Add(this.EV_FE[1], 1, 0);
             this.HI_tableLayoutPanel1.Controls.Add(this.EV_FE[2], 1, 1);

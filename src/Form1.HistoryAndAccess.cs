@@ -122,7 +122,7 @@ namespace USB_Communication_18F4550
         /// </summary>
         string CodigoHistorico(UInt16 code, uint spnCode)
         {
-            string sfc;
+            string descripcion;
             // A new resource manager is built on every call. The history fills one row per event,
             // so this runs once per decoded event.
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
@@ -132,352 +132,350 @@ namespace USB_Communication_18F4550
                 case 0x0001:
                     // GetString returns null when a key is missing for the culture and its
                     // fallbacks, and the caller would then get a null string rather than "---".
-                    sfc = resources.GetString("E_001", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_001", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0002:
-                    sfc = resources.GetString("E_002", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_002", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0003:
-                    sfc = resources.GetString("E_003", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_003", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0004:
-                    sfc = resources.GetString("E_004", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_004", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0005:
-                    sfc = resources.GetString("E_005", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_005", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0006:
-                    sfc = resources.GetString("E_006", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_006", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0007:
-                    sfc = resources.GetString("E_007", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_007", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0008:
-                    sfc = resources.GetString("E_008", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_008", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0009:
-                    sfc = resources.GetString("E_009", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_009", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x000A:
-                    sfc = resources.GetString("E_010", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_010", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x000B:
-                    sfc = resources.GetString("E_011", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_011", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x000C:
-                    sfc = resources.GetString("E_012", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_012", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x000D:
-                    sfc = resources.GetString("E_013", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_013", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x000E:
-                    sfc = resources.GetString("E_014", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_014", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x000F:
-                    sfc = resources.GetString("E_015", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_015", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0010:
-                    sfc = resources.GetString("E_016", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_016", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0011:
-                    sfc = resources.GetString("E_017", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_017", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0012:
-                    sfc = resources.GetString("E_018", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_018", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0013:
-                    sfc = resources.GetString("E_019", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_019", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0014:
-                    sfc = resources.GetString("E_020", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_020", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0015:
-                    sfc = resources.GetString("E_021", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_021", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0016:
-                    sfc = resources.GetString("E_022", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_022", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0017:
-                    sfc = resources.GetString("E_023", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_023", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0018:
-                    sfc = resources.GetString("E_024", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_024", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0019:
-                    sfc = resources.GetString("E_025", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_025", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x001A:
-                    sfc = resources.GetString("E_026", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_026", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x001B:
-                    sfc = resources.GetString("E_027", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_027", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x001C:
-                    sfc = resources.GetString("E_028", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_028", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x001D:
-                    sfc = resources.GetString("E_029", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_029", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x001E:
-                    sfc = resources.GetString("E_030", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_030", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x001F:
-                    sfc = resources.GetString("E_031", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_031", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0020:
-                    sfc = resources.GetString("E_032", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_032", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0021:
-                    sfc = resources.GetString("E_033", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_033", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0022:
-                    sfc = resources.GetString("E_034", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_034", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0023:
-                    sfc = resources.GetString("E_035", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_035", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0024:
-                    sfc = resources.GetString("E_036", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_036", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0025:
-                    sfc = resources.GetString("E_037", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_037", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0026:
-                    sfc = resources.GetString("E_038", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_038", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0027:
-                    sfc = resources.GetString("E_039", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_039", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0028:
-                    sfc = resources.GetString("E_040", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_040", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0029:
-                    sfc = resources.GetString("E_041", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_041", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x002A:
-                    sfc = resources.GetString("E_042", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_042", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x002B:
-                    sfc = resources.GetString("E_043", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_043", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x002C:
-                    sfc = resources.GetString("E_044", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_044", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x002D:
-                    sfc = resources.GetString("E_045", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_045", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x002E:
-                    sfc = resources.GetString("E_046", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_046", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x002F:
-                    sfc = resources.GetString("E_047", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_047", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0030:
-                    sfc = resources.GetString("E_048", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_048", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0031:
-                    sfc = resources.GetString("E_049", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_049", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0032:
-                    sfc = resources.GetString("E_050", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_050", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0033:
-                    sfc = resources.GetString("E_051", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_051", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0034:
-                    sfc = resources.GetString("E_052", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_052", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0035:
-                    sfc = resources.GetString("E_053", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_053", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0036:
-                    sfc = resources.GetString("E_054", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_054", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0037:
-                    sfc = resources.GetString("E_055", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_055", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0038:
-                    sfc = resources.GetString("E_056", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_056", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0039:
-                    sfc = resources.GetString("E_057", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_057", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x003A:
-                    sfc = resources.GetString("E_058", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_058", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x003B:
-                    sfc = resources.GetString("E_059", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_059", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x003C:
-                    sfc = resources.GetString("E_060", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_060", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x003D:
-                    sfc = resources.GetString("E_061", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_061", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x003E:
-                    sfc = resources.GetString("E_062", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_062", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x003F:
-                    sfc = resources.GetString("E_063", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_063", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0040:
-                    sfc = resources.GetString("E_064", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_064", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0041:
-                    sfc = resources.GetString("E_065", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_065", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0042:
-                    sfc = resources.GetString("E_066", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_066", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0043:
-                    sfc = resources.GetString("E_067", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_067", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0044:
-                    sfc = resources.GetString("E_068", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_068", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0045:
-                    sfc = resources.GetString("E_069", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_069", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0046:
-                    sfc = resources.GetString("E_070", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_070", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0047:
-                    sfc = resources.GetString("E_071", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_071", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0048:
-                    sfc = resources.GetString("E_072", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_072", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0049:
-                    sfc = resources.GetString("E_073", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_073", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x004A:
-                    sfc = resources.GetString("E_074", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_074", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x004B:
-                    sfc = resources.GetString("E_075", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_075", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x004C:
-                    sfc = resources.GetString("E_076", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_076", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x004D:
-                    sfc = resources.GetString("E_077", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_077", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x004E:
-                    sfc = resources.GetString("E_078", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_078", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x004F:
-                    sfc = resources.GetString("E_079", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_079", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0050:
-                    sfc = resources.GetString("E_080", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_080", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0051:
-                    sfc = resources.GetString("E_081", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_081", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0052:
-                    sfc = resources.GetString("E_082", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_082", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0053:
-                    sfc = resources.GetString("E_083", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_083", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0054:
-                    sfc = resources.GetString("E_084", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_084", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 case 0x0055:
-                    sfc = resources.GetString("E_085", System.Threading.Thread.CurrentThread.CurrentUICulture);
+                    descripcion = resources.GetString("E_085", System.Threading.Thread.CurrentThread.CurrentUICulture);
                     break;
 
                 // Only this code uses spnCode: its number is printed in decimal and appended after
                 // the localized E_090 text. For example, spnCode 190 gives the E_090 text followed
                 // by "190". Every other case ignores spnCode.
                 case 0x005A:
-                    string SPN;
-                    SPN = string.Format("{0}", spnCode);
-                    sfc = resources.GetString("E_090", System.Threading.Thread.CurrentThread.CurrentUICulture) + SPN;
+                    descripcion = resources.GetString("E_090", System.Threading.Thread.CurrentThread.CurrentUICulture) + spnCode;
                     break;
 
                 // 0xFFFF, the codes 0x0056 to 0x0059, anything above 0x005A and 0x0000 all fall
@@ -486,11 +484,11 @@ namespace USB_Communication_18F4550
                 case 0xFFFF:
                 // no event
                 default:
-                    sfc = "---";
+                    descripcion = "---";
                     break;
             }
 
-            return sfc;
+            return descripcion;
         }
 
         private void btn_HistUpdate_Click(object sender, EventArgs e)

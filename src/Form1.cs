@@ -28,7 +28,7 @@ namespace USB_Communication_18F4550
                 EV_DE[i] = new Label();
             }
             HI_tableLayoutPanel1.SuspendLayout();
-            InitializeComponent3();
+            InitializeHistoryTable();
             HI_tableLayoutPanel1.ResumeLayout();
 
             cargar_ajustes();
