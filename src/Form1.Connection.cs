@@ -24,7 +24,7 @@ namespace USB_Communication_18F4550
         const int ID_TIPO = 120, ID_LICENCIA = 121, ID_NSERIE = 122, ID_CONTROLADOR = 124;
         const int ID_PWD_ADMIN = 125, ID_PWD_USER = 126, ID_CAN = 127, ID_COMANDO = 128, ID_ALARMAS = 129;
 
-        // USB packet (DESIGN.md): command, first register (big-endian), count, registers, checksum in byte 63
+        // USB packet: command, first register (big-endian), count, registers, checksum in byte 63
         const byte USB_READ = 0x01, USB_WRITE = 0x02;
         const int USB_MAX_REGS = 29, MODBUS_MAX_READ = 125, MODBUS_MAX_WRITE = 123;
 
@@ -34,7 +34,7 @@ namespace USB_Communication_18F4550
         //---- Register blocks over USB ----
         private unsafe int usb_RegistersTransfer(byte command, int first, int count)
         {
-            byte* buffer = stackalloc byte[64];
+            byte* buffer = stackalloc byte[Module1.PACKET_SIZE];
             for (int done = 0; done < count; done += USB_MAX_REGS)
             {
                 int n = Math.Min(USB_MAX_REGS, count - done);
@@ -52,8 +52,8 @@ namespace USB_Communication_18F4550
                         buffer[5 + 2 * i] = (byte)modbus_holding_registers[reg + i];
                     }
                 }
-                calc_CHKSUM(buffer, 64);
-                if (!Module1.usb_Transfer(buffer) || buffer[0] != command || !verify_is_CHKSUM_OK(buffer, 64))
+                calc_CHKSUM(buffer, Module1.PACKET_SIZE);
+                if (!Module1.usb_Transfer(buffer) || buffer[0] != command || !verify_is_CHKSUM_OK(buffer, Module1.PACKET_SIZE))
                 {
                     return -1;
                 }

@@ -208,8 +208,7 @@ namespace USB_Communication_18F4550
                 // act on that state.
                 connectionState = Connection_s.CONNECTING;
                 label_conStatus.Text = resources.GetString("conST_CONNECTING");
-                System.Drawing.Color myColor = System.Drawing.Color.Orange;
-                label_conStatus.ForeColor = myColor;
+                label_conStatus.ForeColor = System.Drawing.Color.Orange;
 
                 //---- Permisos de acceso
                 connection_task();
@@ -245,8 +244,7 @@ namespace USB_Communication_18F4550
             connectionState = Connection_s.CONTROLLER_CHANGE;
             label_conStatus.Text = resources.GetString("conST_CHANGE");
 
-            System.Drawing.Color myColor = System.Drawing.Color.Orange;
-            label_conStatus.ForeColor = myColor;
+            label_conStatus.ForeColor = System.Drawing.Color.Orange;
         }
 
 
@@ -274,8 +272,7 @@ namespace USB_Communication_18F4550
             connectionState = Connection_s.CONTROLLER_CHANGE;
             label_conStatus.Text = resources.GetString("conST_CHANGE");
 
-            System.Drawing.Color myColor = System.Drawing.Color.Orange;
-            label_conStatus.ForeColor = myColor;
+            label_conStatus.ForeColor = System.Drawing.Color.Orange;
         }
 
         private void dropDownItem_cambiarConexion_Click(object sender, EventArgs e)

@@ -65,8 +65,7 @@ namespace USB_Communication_18F4550
                 rtuDataBits = 8;
                 // The numeric value is truncated to a byte, so the box's range must stay within 0
                 // to 255.
-                byte aValue = (byte)(rtu_id_numeric.Value);
-                rtuID = aValue;
+                rtuID = (byte)rtu_id_numeric.Value;
 
                 tcpIpAddr = tcp_ipaddr.Text;
                 // 502 is the standard Modbus TCP port. It is fixed and not taken from the form.
@@ -111,9 +110,6 @@ namespace USB_Communication_18F4550
 
         private void connection_task()
         {
-            // AUXILIAR VARIABLES
-            bool X_true = true;
-
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 
@@ -222,7 +218,7 @@ namespace USB_Communication_18F4550
                 // after it has finished.
                 if (backgWorker_Connect.IsBusy != true)
                 {
-                    if (Module1.reconnect_ok == X_true)
+                    if (Module1.reconnect_ok)
                     {
                         connectionState = Connection_s.CONNECTED;
                         // reconnect_ok is cleared after use, so a stale success is not taken as a new
@@ -365,7 +361,7 @@ namespace USB_Communication_18F4550
 
             // The buffer must hold at least 64 bytes. Every byte is set to 0xff before a packet is
             // built.
-            for (i = 0; i < 64; i++)
+            for (i = 0; i < Module1.PACKET_SIZE; i++)
             {
                 PacketBuffer[i] = 0xff;
             }
@@ -395,7 +391,6 @@ namespace USB_Communication_18F4550
         {
             uint i;
             byte result = 0;
-            bool isChkOk;
 
             // This must cover the same byte range as calc_CHKSUM, or correct packets would fail
             // the check.
@@ -404,16 +399,7 @@ namespace USB_Communication_18F4550
                 result += PacketBuffer[i];
             }
             // The check passes only when the 8-bit sum equals the last byte of the packet.
-            if (result == PacketBuffer[length - 1])
-            { 
-                isChkOk = true;
-            }
-            else
-            { 
-                isChkOk = false;
-            }
-
-            return isChkOk;
+            return result == PacketBuffer[length - 1];
         }
 
 
@@ -421,13 +407,7 @@ namespace USB_Communication_18F4550
         private void show_Box(System.Windows.Forms.ListBox listBox, String OutStr)
         {
             int i;
-            System.DateTime myDateTime = new System.DateTime();
-            String myString = null;
-
-            myDateTime = System.DateTime.Now;
-            myString = string.Format("{0:T}", myDateTime);
-
-            OutStr = myString + " -> " + OutStr;
+            OutStr = string.Format("{0:T}", System.DateTime.Now) + " -> " + OutStr;
 
             // The newest entry goes at the top, index 0.
             listBox.Items.Insert(0, OutStr);
@@ -461,7 +441,7 @@ namespace USB_Communication_18F4550
 
             // This always prints 64 bytes, whatever the packet length, so the buffer must be at
             // least that size.
-            for (i = 0; i < 64; i++)
+            for (i = 0; i < Module1.PACKET_SIZE; i++)
             {
                 OutStr += string.Format(" {00,2:X}", PacketBuffer[i]);
             }
@@ -504,8 +484,8 @@ namespace USB_Communication_18F4550
                         Module1.vMin = 100;
                         // Only case 0 caps these two maxima, at 1250. The other cases leave them
                         // as they are.
-                        C53_Transformacion.Maximum = (decimal)M_V_Ns;
-                        C48_IntensidadNom.Maximum = (decimal)M_V_Ns;
+                        C53_Transformacion.Maximum = M_V_Ns;
+                        C48_IntensidadNom.Maximum = M_V_Ns;
                         P101_GSM.Checked = false;
                         P101_GSM.Enabled = false;
 
@@ -759,7 +739,7 @@ namespace USB_Communication_18F4550
         {
             CF_panelSENS.BringToFront();
             // This toggles visibility, and BringToFront keeps the panel above the other controls.
-            CF_panelSENS.Visible = CF_panelSENS.Visible ? false : true;
+            CF_panelSENS.Visible = !CF_panelSENS.Visible;
         }
         //
         private void CF_XbuttonSensores_Click(object sender, EventArgs e)
@@ -772,7 +752,7 @@ namespace USB_Communication_18F4550
         private void CF_buttonCAN_Click(object sender, EventArgs e)
         {
             CF_panelCAN.BringToFront();
-            CF_panelCAN.Visible = CF_panelCAN.Visible ? false : true;
+            CF_panelCAN.Visible = !CF_panelCAN.Visible;
         }
         //
         private void CF_XbuttonCAN_Click(object sender, EventArgs e)

@@ -573,8 +573,7 @@ namespace USB_Communication_18F4550
             {
                 accessMode = Access_t.ADMIN;
                 SB_label_log_status.Text = resources.GetString("acc_ADMIN", System.Threading.Thread.CurrentThread.CurrentUICulture);
-                System.Drawing.Color col = System.Drawing.Color.Green;
-                SB_label_log_status.ForeColor = col;
+                SB_label_log_status.ForeColor = System.Drawing.Color.Green;
                 ACC_label4.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold);
                 ACC_label5.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular);
                 ACC_label6.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular);
@@ -583,8 +582,7 @@ namespace USB_Communication_18F4550
             {
                 accessMode = Access_t.USER;
                 SB_label_log_status.Text = resources.GetString("acc_USER", System.Threading.Thread.CurrentThread.CurrentUICulture);
-                System.Drawing.Color col = System.Drawing.Color.Green;
-                SB_label_log_status.ForeColor = col;
+                SB_label_log_status.ForeColor = System.Drawing.Color.Green;
                 ACC_label4.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular);
                 ACC_label5.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold);
                 ACC_label6.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular);
@@ -593,8 +591,7 @@ namespace USB_Communication_18F4550
             {
                 accessMode = Access_t.NO_ACCESS;
                 SB_label_log_status.Text = resources.GetString("acc_NOACC", System.Threading.Thread.CurrentThread.CurrentUICulture);
-                System.Drawing.Color col = System.Drawing.Color.Black;
-                SB_label_log_status.ForeColor = col;
+                SB_label_log_status.ForeColor = System.Drawing.Color.Black;
                 ACC_label4.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular);
                 ACC_label5.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular);
                 ACC_label6.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold);
@@ -937,8 +934,7 @@ namespace USB_Communication_18F4550
             ACC_groupPERM.BringToFront();
             // These coordinates are fixed pixel positions and do not follow the layout if the
             // labels are moved.
-            System.Drawing.Point loc = new System.Drawing.Point(460, 235);
-            ACC_groupPERM.Location = loc;
+            ACC_groupPERM.Location = new System.Drawing.Point(460, 235);
             ACC_groupPERM.Visible = true;
         }
 
@@ -965,8 +961,7 @@ namespace USB_Communication_18F4550
             } // fin Modbus
 
             ACC_groupPERM.BringToFront();
-            System.Drawing.Point loc = new System.Drawing.Point(460, 190);
-            ACC_groupPERM.Location = loc;
+            ACC_groupPERM.Location = new System.Drawing.Point(460, 190);
             ACC_groupPERM.Visible = true;
         }
 
@@ -993,8 +988,7 @@ namespace USB_Communication_18F4550
             } // fin Modbus
 
             ACC_groupPERM.BringToFront();
-            System.Drawing.Point loc = new System.Drawing.Point(460, 145);
-            ACC_groupPERM.Location = loc;
+            ACC_groupPERM.Location = new System.Drawing.Point(460, 145);
             ACC_groupPERM.Visible = true;
         }
 

@@ -29,8 +29,8 @@ namespace USB_Communication_18F4550
             // it looks first in the satellite assembly for that culture, then falls back to the
             // neutral resources. A culture with no translation therefore still shows the
             // default-language strings.
-            System.ComponentModel.ComponentResourceManager resources = null;
-            resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources =
+                new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 
             // Disconnect before anything is reset. Every option list below returns to a fixed
             // default, so the screen no longer shows values read from a controller.
@@ -47,12 +47,11 @@ namespace USB_Communication_18F4550
             TotalGroup_MCON.Visible = false;
 
             // 23.11.10
-            int idi = ComboBoxIdioma.SelectedIndex;
             // The index maps to a culture: 0 is Spanish (es-ES), 1 is English (en-GB) and 2 is
             // French (fr-FR). Any other value, including -1 when nothing is selected, falls back
             // to Spanish. If a language is added to ComboBoxIdioma, it needs its own case here, or
             // it shows Spanish.
-            switch (idi)
+            switch (ComboBoxIdioma.SelectedIndex)
             {
                 case 0:
                     // Both cultures are set on purpose. CurrentUICulture chooses which resource
@@ -1229,40 +1228,31 @@ namespace USB_Communication_18F4550
             // decide which one is shown. The connection-mode panel is made visible and brought to
             // the front.
             TotalGroup_MCON.Visible = true;
-            Point UnPunto = new Point(9, 40);
-            TotalGroup_MCON.Location = UnPunto;
+            TotalGroup_MCON.Location = new Point(9, 40);
             TotalGroup_MCON.BringToFront();
             // CursorBarra sits at (11, 35), just above the panel area, and is brought to the front
             // so the panel does not cover it.
-            Point Punto3 = new Point(11, 35);
-            CursorBarra.Location = Punto3;
+            CursorBarra.Location = new Point(11, 35);
             CursorBarra.BringToFront();
             
             // Each hidden panel is put back at (9, 40). ApplyResources may have restored a
             // different stored location above, and the panels must stay stacked at one spot.
             TotalGroup_CONF.Visible = false;
-            Point Punto4 = new Point(9, 40);
-            TotalGroup_CONF.Location = Punto4;
+            TotalGroup_CONF.Location = new Point(9, 40);
             TotalGroup_RH.Visible = false;
-            Point Punto6 = new Point(9, 40);
-            TotalGroup_RH.Location = Punto6;
+            TotalGroup_RH.Location = new Point(9, 40);
 
             TotalGroup_HIST.Visible = false;
-            Point Punto8 = new Point(9, 40);
-            TotalGroup_HIST.Location = Punto8;
+            TotalGroup_HIST.Location = new Point(9, 40);
             TotalGroup_MON.Visible = false;
-            Point Punto11 = new Point(9, 40);
-            TotalGroup_MON.Location = Punto11;
+            TotalGroup_MON.Location = new Point(9, 40);
             TotalGroup_AjCOM.Visible = false;
-            Point Punto10 = new Point(9, 40);
-            TotalGroup_AjCOM.Location = Punto10;
+            TotalGroup_AjCOM.Location = new Point(9, 40);
             TotalGroup_ACC.Visible = false;
-            Point Punto9 = new Point(9, 40);
-            TotalGroup_ACC.Location = Punto9;
+            TotalGroup_ACC.Location = new Point(9, 40);
             // HI_label87 is placed at (291, 417) and hidden again, because relabeling may have
             // changed its position and visibility.
-            Point Punto7 = new Point(291, 417);
-            HI_label87.Location = Punto7;
+            HI_label87.Location = new Point(291, 417);
             HI_label87.Visible = false;
 
             // PerformClick raises the radio button's Click event, just as if the user had chosen

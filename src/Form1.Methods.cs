@@ -336,9 +336,7 @@ namespace  USB_Communication_18F4550
 		private String prefijoGSM_to_string()
 		{
 		   int i;
-		   String outStr = null;
-		   
-		   outStr = "";
+		   String outStr = "";
 		   // Any slot holding 15 is skipped, not only trailing ones; an all-15 array gives an
 		   // empty string.
 		   for(i=0; i< prefijoGSM.Length; i++)
@@ -352,9 +350,7 @@ namespace  USB_Communication_18F4550
 		private String numeroGSM_to_string()
 		{
 		   int i;
-		   String outStr = null;
-		  
-		   outStr = "";
+		   String outStr = "";
 		   for(i=0; i< numeroGSM.Length; i++)
 		   {
 		   		if (numeroGSM[i] != 15)  outStr = outStr + System.Convert.ToString(numeroGSM[i]);
@@ -558,18 +554,14 @@ namespace  USB_Communication_18F4550
 					
 		private void F1_inicio_ValueChanged(object sender, EventArgs e)
 		{     
-			System.DateTime fin_F1;
-
 			// While a clock read is at step 5 or later, the fields are being filled from the
 			// controller, so no validity colouring happens then.
 			if (reading_clock_step < 5)
 			{    
-				fin_F1 = F1_fin.Value;
-				
 				// A band whose start is equal to or after its end is flagged in red.
 				// buttonW_RH_Click reads that red colour as the block on writing, so the colour is
 				// the validation state.
-				if (System.DateTime.Compare(F1_inicio.Value, fin_F1) >= 0)
+				if (System.DateTime.Compare(F1_inicio.Value, F1_fin.Value) >= 0)
 				{
 					RH_label_F1inicio.ForeColor = System.Drawing.Color.Red;
 					RH_label_F1fin.ForeColor = System.Drawing.Color.Red;
@@ -584,13 +576,9 @@ namespace  USB_Communication_18F4550
 		
 		private void F1_fin_ValueChanged(object sender, EventArgs e)
 		{
-			System.DateTime fin_F1;
-
 			if (reading_clock_step < 5)
 			{    
-				fin_F1 = F1_fin.Value;
-				
-				if (System.DateTime.Compare(F1_inicio.Value, fin_F1) >= 0)
+				if (System.DateTime.Compare(F1_inicio.Value, F1_fin.Value) >= 0)
 				{
 					RH_label_F1inicio.ForeColor = System.Drawing.Color.Red;
 					RH_label_F1fin.ForeColor = System.Drawing.Color.Red;
@@ -605,13 +593,9 @@ namespace  USB_Communication_18F4550
 		
 		private void F2_inicio_ValueChanged(object sender, EventArgs e)
 		{      
-			System.DateTime fin_F2;
-
 			if (reading_clock_step < 5)
 			{    
-				fin_F2 = F2_fin.Value;
-
-				if (System.DateTime.Compare(F2_inicio.Value, fin_F2) >= 0)
+				if (System.DateTime.Compare(F2_inicio.Value, F2_fin.Value) >= 0)
 				{
 					RH_label_F2inicio.ForeColor = System.Drawing.Color.Red;
 					RH_label_F2fin.ForeColor = System.Drawing.Color.Red;
@@ -626,13 +610,9 @@ namespace  USB_Communication_18F4550
 		
 		private void F2_fin_ValueChanged(object sender, EventArgs e)
 		{        
-			System.DateTime fin_F2;
-
 			if (reading_clock_step < 5)
 			{    
-				fin_F2 = F2_fin.Value;
-
-				if (System.DateTime.Compare(F2_inicio.Value, fin_F2) >= 0)
+				if (System.DateTime.Compare(F2_inicio.Value, F2_fin.Value) >= 0)
 				{
 					RH_label_F2inicio.ForeColor = System.Drawing.Color.Red;
 					RH_label_F2fin.ForeColor = System.Drawing.Color.Red;

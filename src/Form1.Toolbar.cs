@@ -330,8 +330,7 @@ namespace USB_Communication_18F4550
             // The x coordinate is the position of the MON button on the toolbar. Keep these x
             // values in step with the toolbar layout. The y value of 35 is the same for every
             // button.
-            Point myPoint = new Point(134, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(134, 35);
             CursorBarra.BringToFront();
 
             // Set after hide_main_sections, because that call clears monitor_polling. Reversing the
@@ -348,8 +347,7 @@ namespace USB_Communication_18F4550
             hide_main_sections();
             TotalGroup_CONF.Visible = true;
 
-            Point myPoint = new Point(254, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(254, 35);
             CursorBarra.BringToFront();
         }
 
@@ -358,8 +356,7 @@ namespace USB_Communication_18F4550
             hide_main_sections();
             TotalGroup_RH.Visible = true;
 
-            Point myPoint = new Point(174, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(174, 35);
             CursorBarra.BringToFront();
         }
 
@@ -368,8 +365,7 @@ namespace USB_Communication_18F4550
             hide_main_sections();
             TotalGroup_HIST.Visible = true;
 
-            Point myPoint = new Point(214, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(214, 35);
             CursorBarra.BringToFront();
         }
 
@@ -378,8 +374,7 @@ namespace USB_Communication_18F4550
             hide_main_sections();
             TotalGroup_ACC.Visible = true;
 
-            Point myPoint = new Point(51, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(51, 35);
             CursorBarra.BringToFront();
         }
 
@@ -388,8 +383,7 @@ namespace USB_Communication_18F4550
             hide_main_sections();
             TotalGroup_AjCOM.Visible = true;
 
-            Point myPoint = new Point(294, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(294, 35);
             CursorBarra.BringToFront();
         }
 
@@ -398,8 +392,7 @@ namespace USB_Communication_18F4550
             hide_main_sections();
             TotalGroup_MCON.Visible = true;
 
-            Point myPoint = new Point(11, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(11, 35);
             CursorBarra.BringToFront();
         }
         private void toolStripButton_Help_Click(object sender, EventArgs e)
@@ -408,8 +401,7 @@ namespace USB_Communication_18F4550
             TotalGroup_HELP.Visible = true;
 
             // The help button sits far from the others, so it gets a much larger x offset.
-            Point myPoint = new Point(885, 35);
-            CursorBarra.Location = myPoint;
+            CursorBarra.Location = new Point(885, 35);
             CursorBarra.BringToFront();
         }
 

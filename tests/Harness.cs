@@ -126,7 +126,7 @@ namespace Tests
         public App(bool keepSettings = false)
         {
             if (!keepSettings) Registry.CurrentUser.DeleteSubKeyTree(@"Software\USB_Communication_18F4550", false);
-            foreach (var flag in M1.GetFields().Where(f => f.FieldType == typeof(int) || f.FieldType == typeof(bool)))
+            foreach (var flag in M1.GetFields().Where(f => !f.IsLiteral && (f.FieldType == typeof(int) || f.FieldType == typeof(bool))))
                 flag.SetValue(null, flag.FieldType == typeof(int) ? (object)0 : false);
             Ui.Errors.Clear();
             Ui.Messages.Clear();
