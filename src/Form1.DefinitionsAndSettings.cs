@@ -30,9 +30,9 @@ namespace USB_Communication_18F4550
         /// Settings are saved only on an explicit dispose, which happens when the window closes;
         /// the finalizer path skips the save.
         /// </summary>
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e == true)
+            if (disposing == true)
             {
                 // The finally block means base disposal still runs if saving throws, and the
                 // exception still propagates to the caller.
